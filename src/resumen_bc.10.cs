@@ -9,12 +9,8 @@ using System.Web.Security;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 using GeneXus.Utils;
-using GeneXus.IO;
-using GeneXus.IO.Win32;
-using GeneXus.GX;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Resources;
 using GeneXus.Data;
 using GeneXus.Http;
 namespace GeneXus.Programs {
@@ -50,6 +46,379 @@ namespace GeneXus.Programs {
          SendState();
          context.WriteHtmlTextNl( "</form>") ;
          include_jscripts( ) ;
+      }
+
+      public resumen_bc( )
+      {
+         context = new GxContext(  );
+         dsDefault = context.GetDataStore("Default");
+         IsMain = true;
+      }
+
+      /// <summary>
+      /// Answers the Ajax calls the page defines (the validations and the grids' new rows) by
+      /// themselves; any other request draws the page through the master page.
+      /// </summary>
+      public override void webExecute( )
+      {
+         initialize( ) ;
+         initialize_properties( ) ;
+         assign_properties_default( ) ;
+         gxfirstwebparm = GetNextPar( ) ;
+         gxfirstwebparm_bkp = gxfirstwebparm;
+         if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxExecAct_Valid_Empresaid") == 0 )
+         {
+            Valid_Empresaid( (long)(context.localUtil.CToN( GetNextPar( ), ",", "."))) ;
+         }
+         else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxExecAct_Valid_Repsecenvio") == 0 )
+         {
+            Valid_Repsecenvio( (long)(context.localUtil.CToN( GetNextPar( ), ",", ".")), (long)(context.localUtil.CToN( GetNextPar( ), ",", ".")), context.localUtil.CToD( GetNextPar( ), 2), (short)(context.localUtil.CToN( GetNextPar( ), ",", ".")), (long)(context.localUtil.CToN( GetNextPar( ), ",", ".")), context.localUtil.CToT( GetNextPar( ), 2), (long)(context.localUtil.CToN( GetNextPar( ), ",", "."))) ;
+         }
+         else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxNewRow_Grid1") == 0 )
+         {
+            nRC_Grid1 = (short)(context.localUtil.CToN( GetNextPar( ), ",", "."));
+            nGXsfl_76_idx = (int)(context.localUtil.CToN( GetNextPar( ), ",", "."));
+            sGXsfl_76_idx = GetNextPar( ) ;
+            gxnrGrid1_newrow( nRC_Grid1, (short)(nGXsfl_76_idx), sGXsfl_76_idx) ;
+         }
+         else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxNewRow_Gridresumen_bc_tipocomp_montos") == 0 )
+         {
+            nRC_Gridresumen_bc_tipocomp_montos = (short)(context.localUtil.CToN( GetNextPar( ), ",", "."));
+            nGXsfl_91_idx = (int)(context.localUtil.CToN( GetNextPar( ), ",", "."));
+            sGXsfl_91_idx = GetNextPar( ) ;
+            sGXsfl_76_idx = GetNextPar( ) ;
+            gxnrGridresumen_bc_tipocomp_montos_newrow( nRC_Gridresumen_bc_tipocomp_montos, (short)(nGXsfl_91_idx), sGXsfl_91_idx) ;
+         }
+         else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxNewRow_Gridresumen_bc_tipocomp_rangoutil") == 0 )
+         {
+            nRC_Gridresumen_bc_tipocomp_rangoutil = (short)(context.localUtil.CToN( GetNextPar( ), ",", "."));
+            nGXsfl_135_idx = (int)(context.localUtil.CToN( GetNextPar( ), ",", "."));
+            sGXsfl_135_idx = GetNextPar( ) ;
+            sGXsfl_76_idx = GetNextPar( ) ;
+            gxnrGridresumen_bc_tipocomp_rangoutil_newrow( nRC_Gridresumen_bc_tipocomp_rangoutil, (short)(nGXsfl_135_idx), sGXsfl_135_idx) ;
+         }
+         else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxNewRow_Gridresumen_bc_tipocomp_rangoanul") == 0 )
+         {
+            nRC_Gridresumen_bc_tipocomp_rangoanul = (short)(context.localUtil.CToN( GetNextPar( ), ",", "."));
+            nGXsfl_145_idx = (int)(context.localUtil.CToN( GetNextPar( ), ",", "."));
+            sGXsfl_145_idx = GetNextPar( ) ;
+            sGXsfl_76_idx = GetNextPar( ) ;
+            gxnrGridresumen_bc_tipocomp_rangoanul_newrow( nRC_Gridresumen_bc_tipocomp_rangoanul, (short)(nGXsfl_145_idx), sGXsfl_145_idx) ;
+         }
+         else
+         {
+            MasterPageObj = new GXMasterPage( ) ;
+            MasterPageObj.setDataArea( this, false) ;
+            MasterPageObj.webExecute( ) ;
+         }
+         cleanup( ) ;
+      }
+
+      /// <summary>
+      /// A page opens on an empty summary in insert mode; a post brings its own mode back in
+      /// Process.
+      /// </summary>
+      protected void standaloneStartup( )
+      {
+         Gx_mode = "INS";
+         context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+         InitAll0213( ) ;
+         ZM0213( -4) ;
+         standaloneNotModal( ) ;
+         standaloneModal( ) ;
+      }
+
+      protected void Process( )
+      {
+         /* Read saved values. */
+         Z1EmpresaId = (long)(context.localUtil.CToN( cgiGet( "Z1EmpresaId"), ",", "."));
+         Z111RepRUCEmisor = (long)(context.localUtil.CToN( cgiGet( "Z111RepRUCEmisor"), ",", "."));
+         Z112RepFechaResumen = context.localUtil.CToD( cgiGet( "Z112RepFechaResumen"), 0);
+         Z113RepSecEnvio = (short)(context.localUtil.CToN( cgiGet( "Z113RepSecEnvio"), ",", "."));
+         Z233RepIdEmisor = (long)(context.localUtil.CToN( cgiGet( "Z233RepIdEmisor"), ",", "."));
+         Z234RepFechaFirma = context.localUtil.CToT( cgiGet( "Z234RepFechaFirma"), 0);
+         Z235RepCantidadComprobantes = (long)(context.localUtil.CToN( cgiGet( "Z235RepCantidadComprobantes"), ",", "."));
+         IsConfirmed = (short)(context.localUtil.CToN( cgiGet( "IsConfirmed"), ",", "."));
+         IsModified = (short)(context.localUtil.CToN( cgiGet( "IsModified"), ",", "."));
+         Gx_mode = cgiGet( "Mode");
+         nRC_Grid1 = (short)(context.localUtil.CToN( cgiGet( "nRC_Grid1"), ",", "."));
+         /* Read variables values. */
+         if ( ( ( context.localUtil.CToN( cgiGet( edtEmpresaId_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtEmpresaId_Internalname), ",", ".") > Convert.ToDecimal( 999999999999999999L )) ) )
+         {
+            GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "EMPRESAID");
+            AnyError = 1;
+            GX_FocusControl = edtEmpresaId_Internalname;
+            wbErr = true;
+            A1EmpresaId = 0;
+         }
+         else
+         {
+            A1EmpresaId = (long)(context.localUtil.CToN( cgiGet( edtEmpresaId_Internalname), ",", "."));
+         }
+         if ( ( ( context.localUtil.CToN( cgiGet( edtRepRUCEmisor_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtRepRUCEmisor_Internalname), ",", ".") > Convert.ToDecimal( 999999999999L )) ) )
+         {
+            GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "REPRUCEMISOR");
+            AnyError = 1;
+            GX_FocusControl = edtRepRUCEmisor_Internalname;
+            wbErr = true;
+            A111RepRUCEmisor = 0;
+         }
+         else
+         {
+            A111RepRUCEmisor = (long)(context.localUtil.CToN( cgiGet( edtRepRUCEmisor_Internalname), ",", "."));
+         }
+         if ( context.localUtil.VCDate( cgiGet( edtRepFechaResumen_Internalname), 2) == 0 )
+         {
+            GX_msglist.addItem(context.GetMessage( "GXM_faildate", new   object[]  {"Fecha Resumen"}), 1, "REPFECHARESUMEN");
+            AnyError = 1;
+            GX_FocusControl = edtRepFechaResumen_Internalname;
+            wbErr = true;
+            A112RepFechaResumen = DateTime.MinValue;
+         }
+         else
+         {
+            A112RepFechaResumen = context.localUtil.CToD( cgiGet( edtRepFechaResumen_Internalname), 2);
+         }
+         if ( ( ( context.localUtil.CToN( cgiGet( edtRepSecEnvio_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtRepSecEnvio_Internalname), ",", ".") > Convert.ToDecimal( 99 )) ) )
+         {
+            GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "REPSECENVIO");
+            AnyError = 1;
+            GX_FocusControl = edtRepSecEnvio_Internalname;
+            wbErr = true;
+            A113RepSecEnvio = 0;
+         }
+         else
+         {
+            A113RepSecEnvio = (short)(context.localUtil.CToN( cgiGet( edtRepSecEnvio_Internalname), ",", "."));
+         }
+         if ( ( ( context.localUtil.CToN( cgiGet( edtRepIdEmisor_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtRepIdEmisor_Internalname), ",", ".") > Convert.ToDecimal( 9999999999L )) ) )
+         {
+            GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "REPIDEMISOR");
+            AnyError = 1;
+            GX_FocusControl = edtRepIdEmisor_Internalname;
+            wbErr = true;
+            A233RepIdEmisor = 0;
+         }
+         else
+         {
+            A233RepIdEmisor = (long)(context.localUtil.CToN( cgiGet( edtRepIdEmisor_Internalname), ",", "."));
+         }
+         if ( context.localUtil.VCDateTime( cgiGet( edtRepFechaFirma_Internalname), 2) == 0 )
+         {
+            GX_msglist.addItem(context.GetMessage( "GXM_faildate", new   object[]  {"Fecha Firma"}), 1, "REPFECHAFIRMA");
+            AnyError = 1;
+            GX_FocusControl = edtRepFechaFirma_Internalname;
+            wbErr = true;
+            A234RepFechaFirma = DateTime.MinValue;
+         }
+         else
+         {
+            A234RepFechaFirma = context.localUtil.CToT( cgiGet( edtRepFechaFirma_Internalname), 2);
+         }
+         if ( ( ( context.localUtil.CToN( cgiGet( edtRepCantidadComprobantes_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtRepCantidadComprobantes_Internalname), ",", ".") > Convert.ToDecimal( 9999999999L )) ) )
+         {
+            GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "REPCANTIDADCOMPROBANTES");
+            AnyError = 1;
+            GX_FocusControl = edtRepCantidadComprobantes_Internalname;
+            wbErr = true;
+            A235RepCantidadComprobantes = 0;
+         }
+         else
+         {
+            A235RepCantidadComprobantes = (long)(context.localUtil.CToN( cgiGet( edtRepCantidadComprobantes_Internalname), ",", "."));
+         }
+         /* Process events */
+         sEvt = cgiGet( "_EventName");
+         EvtGridId = cgiGet( "_EventGridId");
+         EvtRowId = cgiGet( "_EventRowId");
+         if ( StringUtil.Len( sEvt) > 0 )
+         {
+            sEvtType = StringUtil.Left( sEvt, 1);
+            sEvt = StringUtil.Right( sEvt, (short)(StringUtil.Len( sEvt)-1));
+            if ( StringUtil.StrCmp(sEvtType, "E") == 0 )
+            {
+               sEvtType = StringUtil.Right( sEvt, 1);
+               if ( StringUtil.StrCmp(sEvtType, ".") == 0 )
+               {
+                  sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-1));
+                  if ( StringUtil.StrCmp(sEvt, "ENTER") == 0 )
+                  {
+                     context.wbHandled = 1;
+                     btn_enter( ) ;
+                  }
+                  else if ( StringUtil.StrCmp(sEvt, "CANCEL") == 0 )
+                  {
+                     context.wbHandled = 1;
+                     btn_cancel( ) ;
+                  }
+                  else if ( StringUtil.StrCmp(sEvt, "DELETE") == 0 )
+                  {
+                     context.wbHandled = 1;
+                     btn_delete( ) ;
+                  }
+                  else if ( StringUtil.StrCmp(sEvt, "FIRST") == 0 )
+                  {
+                     context.wbHandled = 1;
+                     btn_first( ) ;
+                  }
+                  else if ( StringUtil.StrCmp(sEvt, "PREVIOUS") == 0 )
+                  {
+                     context.wbHandled = 1;
+                     btn_previous( ) ;
+                  }
+                  else if ( StringUtil.StrCmp(sEvt, "NEXT") == 0 )
+                  {
+                     context.wbHandled = 1;
+                     btn_next( ) ;
+                  }
+                  else if ( StringUtil.StrCmp(sEvt, "LAST") == 0 )
+                  {
+                     context.wbHandled = 1;
+                     btn_last( ) ;
+                  }
+               }
+            }
+         }
+         standaloneNotModal( ) ;
+         standaloneModal( ) ;
+      }
+
+      /// <summary>
+      /// Confirm: the key of another stored summary brings that summary up; otherwise the form is
+      /// checked and then inserted or updated. The grid rows of a failed save are drawn again as
+      /// posted (nKeyPressed = 1).
+      /// </summary>
+      protected void btn_enter( )
+      {
+         nKeyPressed = 1;
+         if ( AnyError != 0 )
+         {
+            return  ;
+         }
+         GetKey0213( ) ;
+         if ( ( RcdFound13 == 1 ) && ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) || ( A1EmpresaId != Z1EmpresaId ) || ( A111RepRUCEmisor != Z111RepRUCEmisor ) || ( A112RepFechaResumen != Z112RepFechaResumen ) || ( A113RepSecEnvio != Z113RepSecEnvio ) ) )
+         {
+            nKeyPressed = 0;
+            AfterKeyLoadScreen( ) ;
+         }
+         else
+         {
+            Gx_mode = ((RcdFound13==0) ? "INS" : "UPD");
+            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+            CONFIRM_020( ) ;
+            if ( AnyError == 0 )
+            {
+               if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+               {
+                  Insert0213( ) ;
+                  if ( AnyError == 0 )
+                  {
+                     Gx_mode = "UPD";
+                     context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+                  }
+               }
+               else
+               {
+                  Update0213( ) ;
+               }
+            }
+         }
+      }
+
+      protected void btn_delete( )
+      {
+         nKeyPressed = 1;
+         if ( AnyError != 0 )
+         {
+            return  ;
+         }
+         GetKey0213( ) ;
+         if ( ( RcdFound13 == 0 ) || ( A1EmpresaId != Z1EmpresaId ) || ( A111RepRUCEmisor != Z111RepRUCEmisor ) || ( A112RepFechaResumen != Z112RepFechaResumen ) || ( A113RepSecEnvio != Z113RepSecEnvio ) )
+         {
+            GX_msglist.addItem(context.GetMessage( "GXM_keynfound", ""), "PrimaryKeyNotFound", 1, "EMPRESAID");
+            AnyError = 1;
+            GX_FocusControl = edtEmpresaId_Internalname;
+            return  ;
+         }
+         delete( ) ;
+         if ( AnyError != 0 )
+         {
+            Gx_mode = "UPD";
+            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+         }
+      }
+
+      /// <summary>
+      /// Cancel drops what was typed: an empty form in insert mode.
+      /// </summary>
+      protected void btn_cancel( )
+      {
+         nKeyPressed = 0;
+         AnyError = 0;
+         context.GX_msglist.removeAllItems( ) ;
+         InitAll0213( ) ;
+         ZM0213( -4) ;
+         Gx_mode = "INS";
+         context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+      }
+
+      protected void btn_first( )
+      {
+         nKeyPressed = 0;
+         AnyError = 0;
+         context.GX_msglist.removeAllItems( ) ;
+         ScanStart0213( ) ;
+         if ( RcdFound13 == 0 )
+         {
+            GX_msglist.addItem(context.GetMessage( "GXM_keynfound", ""), 0, "");
+         }
+         ScanEnd0213( ) ;
+         getEqualNoModal( ) ;
+      }
+
+      protected void btn_previous( )
+      {
+         nKeyPressed = 0;
+         AnyError = 0;
+         context.GX_msglist.removeAllItems( ) ;
+         move_previous( ) ;
+         if ( RcdFound13 == 0 )
+         {
+            GX_msglist.addItem(context.GetMessage( "GXM_noprev", ""), 0, "");
+         }
+         getEqualNoModal( ) ;
+      }
+
+      protected void btn_next( )
+      {
+         nKeyPressed = 0;
+         AnyError = 0;
+         context.GX_msglist.removeAllItems( ) ;
+         move_next( ) ;
+         if ( RcdFound13 == 0 )
+         {
+            GX_msglist.addItem(context.GetMessage( "GXM_nonext", ""), 0, "");
+         }
+         getEqualNoModal( ) ;
+      }
+
+      protected void btn_last( )
+      {
+         nKeyPressed = 0;
+         AnyError = 0;
+         context.GX_msglist.removeAllItems( ) ;
+         ScanStart0213( ) ;
+         if ( RcdFound13 == 0 )
+         {
+            GX_msglist.addItem(context.GetMessage( "GXM_keynfound", ""), 0, "");
+         }
+         /* ScanNext0213 changes the key only when it finds one, so the last key stays */
+         while ( RcdFound13 != 0 )
+         {
+            ScanNext0213( ) ;
+         }
+         ScanEnd0213( ) ;
+         getEqualNoModal( ) ;
       }
 
       public override short ExecuteStartEvent( )

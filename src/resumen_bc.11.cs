@@ -12,8 +12,6 @@ using System.Web.UI.WebControls;
 using System.Web;
 using GeneXus.Programs;
 using GeneXus.Http;
-using GeneXus.Http.Server;
-using GeneXus.IO;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

@@ -1,12 +1,44 @@
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Data.NTier;
-using GeneXus.Http.Server;
 namespace GeneXus.Programs {
 	public partial class resumen_bc : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
+		/// <summary>
+		/// Checks the summary and then every posted receipt-type row with its nested rows, before
+		/// anything is written.
+		/// </summary>
+		protected void CONFIRM_020( )
+		{
+			BeforeValidate0213( ) ;
+			if ( AnyError == 0 )
+			{
+				if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
+				{
+					OnDeleteControls0213( ) ;
+				}
+				else
+				{
+					CheckExtendedTable0213( ) ;
+					CloseExtendedTableCursors0213( ) ;
+				}
+			}
+			if ( AnyError == 0 )
+			{
+				/* Save parent mode. */
+				sMode13 = Gx_mode;
+				CONFIRM_0214( ) ;
+				/* Restore parent mode. */
+				Gx_mode = sMode13;
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+				if ( AnyError == 0 )
+				{
+					IsConfirmed = 1;
+				}
+			}
+		}
+
 		/// <summary>
 		/// Confirms every posted row of the amounts grid before saving. A row is checked only if it
 		/// exists or was modified; untouched new rows are skipped. The loop stops validating
@@ -170,7 +202,204 @@ namespace GeneXus.Programs {
 					ChangePostValue( "REPTOTMNTRETENIDO_"+sGXsfl_91_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtRepTotMntRetenido_Enabled), 5, 0, ".", ""))) ;
 					ChangePostValue( "REPTOTMNTCREDFISC_"+sGXsfl_91_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtRepTotMntCredFisc_Enabled), 5, 0, ".", ""))) ;
 				}
-				nGXsfl_91_idx = (int)(nGXsfl_91_idx+1);
+			}
+		}
+
+		protected void CONFIRM_0216( )
+		{
+			nGXsfl_135_idx = 0;
+			while ( nGXsfl_135_idx < nRC_Gridresumen_bc_tipocomp_rangoutil )
+			{
+				ReadRow0216( ) ;
+				if ( ( nRcdExists_16 != 0 ) || ( nIsMod_16 != 0 ) )
+				{
+					GetKey0216( ) ;
+					if ( ( nRcdExists_16 == 0 ) && ( nRcdDeleted_16 == 0 ) )
+					{
+						if ( RcdFound16 == 0 )
+						{
+							Gx_mode = "INS";
+							context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+							BeforeValidate0216( ) ;
+							if ( AnyError == 0 )
+							{
+								CheckExtendedTable0216( ) ;
+								CloseExtendedTableCursors0216( ) ;
+								if ( AnyError == 0 )
+								{
+									IsConfirmed = 1;
+								}
+							}
+						}
+						else
+						{
+							GX_msglist.addItem(context.GetMessage( "GXM_noupdate", ""), "DuplicatePrimaryKey", 1, "REPTPOCMP");
+							AnyError = 1;
+							GX_FocusControl = edtRepTpoCmp_Internalname;
+							context.httpAjaxContext.ajax_rsp_assign_attri("", false, "GX_FocusControl", GX_FocusControl);
+						}
+					}
+					else
+					{
+						if ( RcdFound16 != 0 )
+						{
+							if ( nRcdDeleted_16 != 0 )
+							{
+								Gx_mode = "DLT";
+								context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+								getByPrimaryKey0216( ) ;
+								Load0216( ) ;
+								BeforeValidate0216( ) ;
+								if ( AnyError == 0 )
+								{
+									OnDeleteControls0216( ) ;
+								}
+							}
+							else
+							{
+								if ( nIsMod_16 != 0 )
+								{
+									Gx_mode = "UPD";
+									context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+									BeforeValidate0216( ) ;
+									if ( AnyError == 0 )
+									{
+										CheckExtendedTable0216( ) ;
+										CloseExtendedTableCursors0216( ) ;
+										if ( AnyError == 0 )
+										{
+											IsConfirmed = 1;
+										}
+									}
+								}
+							}
+						}
+						else
+						{
+							if ( nRcdDeleted_16 == 0 )
+							{
+								GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, "REPTPOCMP");
+								AnyError = 1;
+								GX_FocusControl = edtRepTpoCmp_Internalname;
+								context.httpAjaxContext.ajax_rsp_assign_attri("", false, "GX_FocusControl", GX_FocusControl);
+							}
+						}
+					}
+				}
+				ChangePostValue( edtRDUSerie_Internalname, StringUtil.RTrim( A135RDUSerie)) ;
+				ChangePostValue( edtRDUNroDesde_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A136RDUNroDesde), 7, 0, ",", ""))) ;
+				ChangePostValue( edtRDUNroHasta_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A137RDUNroHasta), 7, 0, ",", ""))) ;
+				ChangePostValue( "ZT_Z135RDUSerie_"+sGXsfl_135_idx, StringUtil.RTrim( Z135RDUSerie)) ;
+				ChangePostValue( "ZT_Z136RDUNroDesde_"+sGXsfl_135_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z136RDUNroDesde), 7, 0, ",", ""))) ;
+				ChangePostValue( "ZT_Z137RDUNroHasta_"+sGXsfl_135_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z137RDUNroHasta), 7, 0, ",", ""))) ;
+				ChangePostValue( "nRcdDeleted_16_"+sGXsfl_135_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_16), 4, 0, ",", ""))) ;
+				ChangePostValue( "nRcdExists_16_"+sGXsfl_135_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdExists_16), 4, 0, ",", ""))) ;
+				ChangePostValue( "nIsMod_16_"+sGXsfl_135_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nIsMod_16), 4, 0, ",", ""))) ;
+				if ( nIsMod_16 != 0 )
+				{
+					ChangePostValue( "RDUSERIE_"+sGXsfl_135_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtRDUSerie_Enabled), 5, 0, ".", ""))) ;
+					ChangePostValue( "RDUNRODESDE_"+sGXsfl_135_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtRDUNroDesde_Enabled), 5, 0, ".", ""))) ;
+					ChangePostValue( "RDUNROHASTA_"+sGXsfl_135_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtRDUNroHasta_Enabled), 5, 0, ".", ""))) ;
+				}
+			}
+		}
+
+		protected void CONFIRM_0217( )
+		{
+			nGXsfl_145_idx = 0;
+			while ( nGXsfl_145_idx < nRC_Gridresumen_bc_tipocomp_rangoanul )
+			{
+				ReadRow0217( ) ;
+				if ( ( nRcdExists_17 != 0 ) || ( nIsMod_17 != 0 ) )
+				{
+					GetKey0217( ) ;
+					if ( ( nRcdExists_17 == 0 ) && ( nRcdDeleted_17 == 0 ) )
+					{
+						if ( RcdFound17 == 0 )
+						{
+							Gx_mode = "INS";
+							context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+							BeforeValidate0217( ) ;
+							if ( AnyError == 0 )
+							{
+								CheckExtendedTable0217( ) ;
+								CloseExtendedTableCursors0217( ) ;
+								if ( AnyError == 0 )
+								{
+									IsConfirmed = 1;
+								}
+							}
+						}
+						else
+						{
+							GX_msglist.addItem(context.GetMessage( "GXM_noupdate", ""), "DuplicatePrimaryKey", 1, "REPTPOCMP");
+							AnyError = 1;
+							GX_FocusControl = edtRepTpoCmp_Internalname;
+							context.httpAjaxContext.ajax_rsp_assign_attri("", false, "GX_FocusControl", GX_FocusControl);
+						}
+					}
+					else
+					{
+						if ( RcdFound17 != 0 )
+						{
+							if ( nRcdDeleted_17 != 0 )
+							{
+								Gx_mode = "DLT";
+								context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+								getByPrimaryKey0217( ) ;
+								Load0217( ) ;
+								BeforeValidate0217( ) ;
+								if ( AnyError == 0 )
+								{
+									OnDeleteControls0217( ) ;
+								}
+							}
+							else
+							{
+								if ( nIsMod_17 != 0 )
+								{
+									Gx_mode = "UPD";
+									context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+									BeforeValidate0217( ) ;
+									if ( AnyError == 0 )
+									{
+										CheckExtendedTable0217( ) ;
+										CloseExtendedTableCursors0217( ) ;
+										if ( AnyError == 0 )
+										{
+											IsConfirmed = 1;
+										}
+									}
+								}
+							}
+						}
+						else
+						{
+							if ( nRcdDeleted_17 == 0 )
+							{
+								GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, "REPTPOCMP");
+								AnyError = 1;
+								GX_FocusControl = edtRepTpoCmp_Internalname;
+								context.httpAjaxContext.ajax_rsp_assign_attri("", false, "GX_FocusControl", GX_FocusControl);
+							}
+						}
+					}
+				}
+				ChangePostValue( edtRDASerie_Internalname, StringUtil.RTrim( A138RDASerie)) ;
+				ChangePostValue( edtRDANroDesde_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A139RDANroDesde), 7, 0, ",", ""))) ;
+				ChangePostValue( edtRDANroHasta_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A140RDANroHasta), 7, 0, ",", ""))) ;
+				ChangePostValue( "ZT_Z138RDASerie_"+sGXsfl_145_idx, StringUtil.RTrim( Z138RDASerie)) ;
+				ChangePostValue( "ZT_Z139RDANroDesde_"+sGXsfl_145_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z139RDANroDesde), 7, 0, ",", ""))) ;
+				ChangePostValue( "ZT_Z140RDANroHasta_"+sGXsfl_145_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z140RDANroHasta), 7, 0, ",", ""))) ;
+				ChangePostValue( "nRcdDeleted_17_"+sGXsfl_145_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_17), 4, 0, ",", ""))) ;
+				ChangePostValue( "nRcdExists_17_"+sGXsfl_145_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdExists_17), 4, 0, ",", ""))) ;
+				ChangePostValue( "nIsMod_17_"+sGXsfl_145_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nIsMod_17), 4, 0, ",", ""))) ;
+				if ( nIsMod_17 != 0 )
+				{
+					ChangePostValue( "RDASERIE_"+sGXsfl_145_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtRDASerie_Enabled), 5, 0, ".", ""))) ;
+					ChangePostValue( "RDANRODESDE_"+sGXsfl_145_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtRDANroDesde_Enabled), 5, 0, ".", ""))) ;
+					ChangePostValue( "RDANROHASTA_"+sGXsfl_145_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtRDANroHasta_Enabled), 5, 0, ".", ""))) ;
+				}
 			}
 		}
 
@@ -329,7 +558,6 @@ namespace GeneXus.Programs {
 					ChangePostValue( "REPCANTDOCSANULADOS_"+sGXsfl_76_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtRepCantDocsAnulados_Enabled), 5, 0, ".", ""))) ;
 					ChangePostValue( "REPCANTDOCSEMI_"+sGXsfl_76_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtRepCantDocsEmi_Enabled), 5, 0, ".", ""))) ;
 				}
-				nGXsfl_76_idx = (int)(nGXsfl_76_idx+1);
 			}
 		}
 

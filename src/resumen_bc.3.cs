@@ -7,18 +7,247 @@ using System.Web.SessionState;
 using GeneXus.Http;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Encryption;
-using GeneXus.Http.Client;
-using GeneXus.Http.Server;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
-using GeneXus.Procedure;
-using GeneXus.XML;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {
 	public partial class resumen_bc : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
+		protected void getByPrimaryKey( )
+		{
+			/* Using cursor T000211 */
+			pr_default.execute(9, new Object[] {A1EmpresaId, A111RepRUCEmisor, A112RepFechaResumen, A113RepSecEnvio});
+			if ( (pr_default.getStatus(9) != 101) )
+			{
+				ZM0213( 4) ;
+				RcdFound13 = 1;
+				A111RepRUCEmisor = T000211_A111RepRUCEmisor[0];
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A111RepRUCEmisor", StringUtil.LTrim( StringUtil.Str( (decimal)(A111RepRUCEmisor), 12, 0)));
+				A112RepFechaResumen = T000211_A112RepFechaResumen[0];
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A112RepFechaResumen", context.localUtil.Format(A112RepFechaResumen, "99/99/99"));
+				A113RepSecEnvio = T000211_A113RepSecEnvio[0];
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A113RepSecEnvio", StringUtil.LTrim( StringUtil.Str( (decimal)(A113RepSecEnvio), 2, 0)));
+				A233RepIdEmisor = T000211_A233RepIdEmisor[0];
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A233RepIdEmisor", StringUtil.LTrim( StringUtil.Str( (decimal)(A233RepIdEmisor), 10, 0)));
+				A234RepFechaFirma = T000211_A234RepFechaFirma[0];
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A234RepFechaFirma", context.localUtil.TToC( A234RepFechaFirma, 8, 5, 0, 3, "/", ":", " "));
+				A235RepCantidadComprobantes = T000211_A235RepCantidadComprobantes[0];
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A235RepCantidadComprobantes", StringUtil.LTrim( StringUtil.Str( (decimal)(A235RepCantidadComprobantes), 10, 0)));
+				A1EmpresaId = T000211_A1EmpresaId[0];
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1EmpresaId", StringUtil.LTrim( StringUtil.Str( (decimal)(A1EmpresaId), 18, 0)));
+				Z1EmpresaId = A1EmpresaId;
+				Z111RepRUCEmisor = A111RepRUCEmisor;
+				Z112RepFechaResumen = A112RepFechaResumen;
+				Z113RepSecEnvio = A113RepSecEnvio;
+				sMode13 = Gx_mode;
+				Gx_mode = "DSP";
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+				standaloneModal( ) ;
+				Load0213( ) ;
+				Gx_mode = sMode13;
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+			}
+			else
+			{
+				RcdFound13 = 0;
+				InitializeNonKey0213( ) ;
+				sMode13 = Gx_mode;
+				Gx_mode = "DSP";
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+				standaloneModal( ) ;
+				Gx_mode = sMode13;
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+			}
+			pr_default.close(9);
+		}
+
+		/// <summary>
+		/// Loads the summary of the key on the form: update mode when it is stored, insert mode
+		/// when it is not.
+		/// </summary>
+		protected void getEqualNoModal( )
+		{
+			GetKey0213( ) ;
+			if ( RcdFound13 == 0 )
+			{
+				Gx_mode = "INS";
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+			}
+			else
+			{
+				Gx_mode = "UPD";
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+			}
+			getByPrimaryKey( ) ;
+		}
+
+		protected void Load0213( )
+		{
+			/* Using cursor T000213 */
+			pr_default.execute(11, new Object[] {A1EmpresaId, A111RepRUCEmisor, A112RepFechaResumen, A113RepSecEnvio});
+			if ( (pr_default.getStatus(11) != 101) )
+			{
+				RcdFound13 = 1;
+				A233RepIdEmisor = T000213_A233RepIdEmisor[0];
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A233RepIdEmisor", StringUtil.LTrim( StringUtil.Str( (decimal)(A233RepIdEmisor), 10, 0)));
+				A234RepFechaFirma = T000213_A234RepFechaFirma[0];
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A234RepFechaFirma", context.localUtil.TToC( A234RepFechaFirma, 8, 5, 0, 3, "/", ":", " "));
+				A235RepCantidadComprobantes = T000213_A235RepCantidadComprobantes[0];
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A235RepCantidadComprobantes", StringUtil.LTrim( StringUtil.Str( (decimal)(A235RepCantidadComprobantes), 10, 0)));
+				ZM0213( -4) ;
+			}
+			pr_default.close(11);
+		}
+
+		protected void CheckExtendedTable0213( )
+		{
+			Gx_BScreen = 1;
+			standaloneModal( ) ;
+			/* Using cursor T000212 */
+			pr_default.execute(10, new Object[] {A1EmpresaId});
+			if ( (pr_default.getStatus(10) == 101) )
+			{
+				GX_msglist.addItem("No existe 'Empresa'.", "ForeignKeyNotFound", 1, "EMPRESAID");
+				AnyError = 1;
+				GX_FocusControl = edtEmpresaId_Internalname;
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "GX_FocusControl", GX_FocusControl);
+			}
+		}
+
+		protected void CloseExtendedTableCursors0213( )
+		{
+			pr_default.close(10);
+		}
+
+		protected void GetKey0213( )
+		{
+			/* Using cursor T000215 */
+			pr_default.execute(13, new Object[] {A1EmpresaId, A111RepRUCEmisor, A112RepFechaResumen, A113RepSecEnvio});
+			if ( (pr_default.getStatus(13) != 101) )
+			{
+				RcdFound13 = 1;
+			}
+			else
+			{
+				RcdFound13 = 0;
+			}
+			pr_default.close(13);
+		}
+
+		/// <summary>
+		/// Moves the key to the next stored summary in key order; the key stays when there is none.
+		/// </summary>
+		protected void move_next( )
+		{
+			/* Using cursor T000216 */
+			pr_default.execute(14, new Object[] {A1EmpresaId, A111RepRUCEmisor, A112RepFechaResumen, A113RepSecEnvio});
+			RcdFound13 = 0;
+			if ( (pr_default.getStatus(14) != 101) )
+			{
+				RcdFound13 = 1;
+				A1EmpresaId = T000216_A1EmpresaId[0];
+				A111RepRUCEmisor = T000216_A111RepRUCEmisor[0];
+				A112RepFechaResumen = T000216_A112RepFechaResumen[0];
+				A113RepSecEnvio = T000216_A113RepSecEnvio[0];
+			}
+			pr_default.close(14);
+		}
+
+		protected void move_previous( )
+		{
+			/* Using cursor T000217 */
+			pr_default.execute(15, new Object[] {A1EmpresaId, A111RepRUCEmisor, A112RepFechaResumen, A113RepSecEnvio});
+			RcdFound13 = 0;
+			if ( (pr_default.getStatus(15) != 101) )
+			{
+				RcdFound13 = 1;
+				A1EmpresaId = T000217_A1EmpresaId[0];
+				A111RepRUCEmisor = T000217_A111RepRUCEmisor[0];
+				A112RepFechaResumen = T000217_A112RepFechaResumen[0];
+				A113RepSecEnvio = T000217_A113RepSecEnvio[0];
+			}
+			pr_default.close(15);
+		}
+
+		protected void CheckOptimisticConcurrency0213( )
+		{
+			if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
+			{
+				/* Using cursor T000218 */
+				pr_default.execute(16, new Object[] {A1EmpresaId, A111RepRUCEmisor, A112RepFechaResumen, A113RepSecEnvio});
+				if ( (pr_default.getStatus(16) == 103) )
+				{
+					GX_msglist.addItem(context.GetMessage( "GXM_lock", new   object[]  {"Resumen"}), "RecordIsLocked", 1, "");
+					AnyError = 1;
+				}
+				else
+				{
+					if ( (pr_default.getStatus(16) == 101) || ( Z233RepIdEmisor != T000218_A233RepIdEmisor[0] ) || ( Z234RepFechaFirma != T000218_A234RepFechaFirma[0] ) || ( Z235RepCantidadComprobantes != T000218_A235RepCantidadComprobantes[0] ) )
+					{
+						GX_msglist.addItem(context.GetMessage( "GXM_waschg", new   object[]  {"Resumen"}), "RecordWasChanged", 1, "");
+						AnyError = 1;
+					}
+				}
+			}
+		}
+
+		protected void Insert0213( )
+		{
+			this.BeforeValidate0213( ) ;
+			if ( AnyError == 0 )
+			{
+				this.CheckExtendedTable0213( ) ;
+			}
+			if ( AnyError == 0 )
+			{
+				ZM0213( 0) ;
+				this.CheckOptimisticConcurrency0213( ) ;
+				if ( AnyError == 0 )
+				{
+					this.AfterConfirm0213( ) ;
+					if ( AnyError == 0 )
+					{
+						this.BeforeInsert0213( ) ;
+						if ( AnyError == 0 )
+						{
+							/* Using cursor T000219 */
+							pr_default.execute(17, new Object[] {A1EmpresaId, A111RepRUCEmisor, A112RepFechaResumen, A113RepSecEnvio, A233RepIdEmisor, A234RepFechaFirma, A235RepCantidadComprobantes});
+							pr_default.close(17);
+							dsDefault.SmartCacheProvider.SetUpdated("Resumen");
+							if ( (pr_default.getStatus(17) == 1) )
+							{
+								GX_msglist.addItem(context.GetMessage( "GXM_noupdate", ""), "DuplicatePrimaryKey", 1, "");
+								AnyError = 1;
+							}
+							if ( AnyError == 0 )
+							{
+								/* Start of After( Insert) rules */
+								/* End of After( Insert) rules */
+								this.ProcessLevel0213( ) ;
+								if ( AnyError == 0 )
+								{
+									getByPrimaryKey( ) ;
+									GX_msglist.addItem(context.GetMessage( "GXM_sucadded", ""), 0, "");
+									ResetCaption020( ) ;
+								}
+							}
+						}
+						else
+						{
+							GX_msglist.addItem(context.GetMessage( "GXM_unexp", ""), 1, "");
+							AnyError = 1;
+						}
+					}
+				}
+				else
+				{
+					this.Load0213( ) ;
+				}
+				this.EndLevel0213( ) ;
+			}
+			this.CloseExtendedTableCursors0213( ) ;
+		}
+
 		protected void Update0213( )
 		{
 			this.BeforeValidate0213( ) ;

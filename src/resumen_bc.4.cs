@@ -1,9 +1,6 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
-using GeneXus.DataAccess;
 using GeneXus.Http;
-using GeneXus.Procedure;
 using GeneXus.Utils;
 using System;
 namespace GeneXus.Programs {

@@ -1,18 +1,11 @@
-using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
-using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.Application;
 using System;
 using System.Drawing.Printing;
 using System.Xml.Serialization;
 
-using GeneXus.XML;
 using System.Web.Services;
 using System.Web.UI;
 using System.Web.UI.WebControls;
@@ -783,6 +776,363 @@ namespace GeneXus.Programs
 			subGridresumen_bc_tipocomp_rangoutil_Internalname = "GRIDRESUMEN_BC_TIPOCOMP_RANGOUTIL_"+sGXsfl_76_idx;
 			subGridresumen_bc_tipocomp_rangoanul_Internalname = "GRIDRESUMEN_BC_TIPOCOMP_RANGOANUL_"+sGXsfl_76_idx;
 			SendRow0214( ) ;
+		}
+
+		/// <summary>
+		/// Renders one free-style row of Grid1 (one receipt type, index nGXsfl_76_idx) and fills the
+		/// three nested grid containers for it: the rows posted back after a failed post, otherwise the
+		/// stored rows of a stored receipt type and two blank rows. The caller puts the containers into
+		/// Grid1Row. The hidden fields written last are the ones ReadRow0214 reads back.
+		/// </summary>
+		protected void SendRow0214( )
+		{
+			Grid1Row = GeneXus.WebControls.GXWebRow.GetNew(context);
+			if ( subGrid1_Backcolorstyle == 0 )
+			{
+				/* None style subfile background logic. */
+				subGrid1_Backstyle = 0;
+				if ( StringUtil.StrCmp(subGrid1_Class, "") != 0 )
+				{
+					subGrid1_Linesclass = subGrid1_Class+"Odd";
+				}
+			}
+			else if ( subGrid1_Backcolorstyle == 1 )
+			{
+				/* Uniform style subfile background logic. */
+				subGrid1_Backstyle = 0;
+				subGrid1_Backcolor = subGrid1_Allbackcolor;
+				if ( StringUtil.StrCmp(subGrid1_Class, "") != 0 )
+				{
+					subGrid1_Linesclass = subGrid1_Class+"Uniform";
+				}
+			}
+			else if ( subGrid1_Backcolorstyle == 2 )
+			{
+				/* Header style subfile background logic. */
+				subGrid1_Backstyle = 1;
+				if ( StringUtil.StrCmp(subGrid1_Class, "") != 0 )
+				{
+					subGrid1_Linesclass = subGrid1_Class+"Odd";
+				}
+				subGrid1_Backcolor = (int)(0xFFFFFF);
+			}
+			else if ( subGrid1_Backcolorstyle == 3 )
+			{
+				/* Report style subfile background logic. */
+				subGrid1_Backstyle = 1;
+				if ( ((int)((nGXsfl_76_idx) % (2))) == 0 )
+				{
+					subGrid1_Backcolor = (int)(0x0);
+					if ( StringUtil.StrCmp(subGrid1_Class, "") != 0 )
+					{
+						subGrid1_Linesclass = subGrid1_Class+"Even";
+					}
+				}
+				else
+				{
+					subGrid1_Backcolor = (int)(0xFFFFFF);
+					if ( StringUtil.StrCmp(subGrid1_Class, "") != 0 )
+					{
+						subGrid1_Linesclass = subGrid1_Class+"Odd";
+					}
+				}
+			}
+			// A change in a field of the row marks the row as modified (nIsMod_14).
+			/* Free style table: each label is followed by its field, each title by its grid */
+			Grid1Row.AddColumnProperties("label", 1, isAjaxCallMode( ), new Object[] {(String)lblTextblockreptpocmp_Internalname,(String)lblTextblockreptpocmp_Caption,(String)"TextBlock",(String)lblTextblockreptpocmp_Jsonclick});
+			TempTags = " gxoch1=\""+"gx.fn.setControlValue('nIsMod_14_"+sGXsfl_76_idx+"',1);\""+"  onfocus=\""+"gx.evt.onfocus(this, 80,'',false,'"+sGXsfl_76_idx+"',76)\"";
+			ClassString = "Attribute";
+			StyleString = "";
+			ROClassString = ClassString;
+			Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtRepTpoCmp_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A114RepTpoCmp), 4, 0, ",", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A114RepTpoCmp), "ZZZ9")),(String)TempTags+" onchange=\"gx.evt.onchange(this)\""+"  onblur=\"gx.num.valid_integer( this,'.');"+";gx.evt.onblur(80);\"",(String)"",(String)"",(String)"",(String)"",(String)"",(String)edtRepTpoCmp_Jsonclick,(short)0,(String)ClassString,(String)StyleString,(String)ROClassString,(short)-1,(int)edtRepTpoCmp_Enabled,(short)1,(String)"text",(String)"",(short)0,(String)"px",(short)17,(String)"px",(short)4,(short)0,(short)0,(short)76,(short)1,(short)-1,(short)0,(bool)true,(String)"",(String)"right"});
+			Grid1Row.AddColumnProperties("label", 1, isAjaxCallMode( ), new Object[] {(String)lblTextblockrepcantdocsutil_Internalname,(String)lblTextblockrepcantdocsutil_Caption,(String)"TextBlock",(String)lblTextblockrepcantdocsutil_Jsonclick});
+			TempTags = " gxoch1=\""+"gx.fn.setControlValue('nIsMod_14_"+sGXsfl_76_idx+"',1);\""+"  onfocus=\""+"gx.evt.onfocus(this, 83,'',false,'"+sGXsfl_76_idx+"',76)\"";
+			ClassString = "Attribute";
+			StyleString = "";
+			ROClassString = ClassString;
+			Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtRepCantDocsUtil_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A131RepCantDocsUtil), 10, 0, ",", "")),(edtRepCantDocsUtil_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A131RepCantDocsUtil), "ZZZZZZZZZ9")) : context.localUtil.Format( (decimal)(A131RepCantDocsUtil), "ZZZZZZZZZ9"),(String)TempTags+" onchange=\"gx.evt.onchange(this)\""+"  onblur=\"gx.num.valid_integer( this,'.');"+";gx.evt.onblur(83);\"",(String)"",(String)"",(String)"",(String)"",(String)"",(String)edtRepCantDocsUtil_Jsonclick,(short)0,(String)ClassString,(String)StyleString,(String)ROClassString,(short)-1,(int)edtRepCantDocsUtil_Enabled,(short)0,(String)"text",(String)"",(short)0,(String)"px",(short)17,(String)"px",(short)10,(short)0,(short)0,(short)76,(short)1,(short)-1,(short)0,(bool)true,(String)"",(String)"right"});
+			Grid1Row.AddColumnProperties("label", 1, isAjaxCallMode( ), new Object[] {(String)lblTextblockrepcantdocsmay_topeui_Internalname,(String)lblTextblockrepcantdocsmay_topeui_Caption,(String)"TextBlock",(String)lblTextblockrepcantdocsmay_topeui_Jsonclick});
+			TempTags = " gxoch1=\""+"gx.fn.setControlValue('nIsMod_14_"+sGXsfl_76_idx+"',1);\""+"  onfocus=\""+"gx.evt.onfocus(this, 85,'',false,'"+sGXsfl_76_idx+"',76)\"";
+			ClassString = "Attribute";
+			StyleString = "";
+			ROClassString = ClassString;
+			Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtRepCantDocsMay_topeUI_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A132RepCantDocsMay_topeUI), 10, 0, ",", "")),(edtRepCantDocsMay_topeUI_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A132RepCantDocsMay_topeUI), "ZZZZZZZZZ9")) : context.localUtil.Format( (decimal)(A132RepCantDocsMay_topeUI), "ZZZZZZZZZ9"),(String)TempTags+" onchange=\"gx.evt.onchange(this)\""+"  onblur=\"gx.num.valid_integer( this,'.');"+";gx.evt.onblur(85);\"",(String)"",(String)"",(String)"",(String)"",(String)"",(String)edtRepCantDocsMay_topeUI_Jsonclick,(short)0,(String)ClassString,(String)StyleString,(String)ROClassString,(short)-1,(int)edtRepCantDocsMay_topeUI_Enabled,(short)0,(String)"text",(String)"",(short)0,(String)"px",(short)17,(String)"px",(short)10,(short)0,(short)0,(short)76,(short)1,(short)-1,(short)0,(bool)true,(String)"",(String)"right"});
+			Grid1Row.AddColumnProperties("label", 1, isAjaxCallMode( ), new Object[] {(String)lblTextblockrepcantdocsanulados_Internalname,(String)"Cant Docs Anulados",(String)"TextBlock",(String)lblTextblockrepcantdocsanulados_Jsonclick});
+			TempTags = " gxoch1=\""+"gx.fn.setControlValue('nIsMod_14_"+sGXsfl_76_idx+"',1);\""+"  onfocus=\""+"gx.evt.onfocus(this, 87,'',false,'"+sGXsfl_76_idx+"',76)\"";
+			ClassString = "Attribute";
+			StyleString = "";
+			ROClassString = ClassString;
+			Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtRepCantDocsAnulados_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A133RepCantDocsAnulados), 10, 0, ",", "")),(edtRepCantDocsAnulados_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A133RepCantDocsAnulados), "ZZZZZZZZZ9")) : context.localUtil.Format( (decimal)(A133RepCantDocsAnulados), "ZZZZZZZZZ9"),(String)TempTags+" onchange=\"gx.evt.onchange(this)\""+"  onblur=\"gx.num.valid_integer( this,'.');"+";gx.evt.onblur(87);\"",(String)"",(String)"",(String)"",(String)"",(String)"",(String)edtRepCantDocsAnulados_Jsonclick,(short)0,(String)ClassString,(String)StyleString,(String)ROClassString,(short)-1,(int)edtRepCantDocsAnulados_Enabled,(short)0,(String)"text",(String)"",(short)0,(String)"px",(short)17,(String)"px",(short)10,(short)0,(short)0,(short)76,(short)1,(short)-1,(short)0,(bool)true,(String)"",(String)"right"});
+			Grid1Row.AddColumnProperties("label", 1, isAjaxCallMode( ), new Object[] {(String)lblTextblockrepcantdocsemi_Internalname,(String)"Cant Docs Emi",(String)"TextBlock",(String)lblTextblockrepcantdocsemi_Jsonclick});
+			TempTags = " gxoch1=\""+"gx.fn.setControlValue('nIsMod_14_"+sGXsfl_76_idx+"',1);\""+"  onfocus=\""+"gx.evt.onfocus(this, 89,'',false,'"+sGXsfl_76_idx+"',76)\"";
+			ClassString = "Attribute";
+			StyleString = "";
+			ROClassString = ClassString;
+			Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtRepCantDocsEmi_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A134RepCantDocsEmi), 10, 0, ",", "")),(edtRepCantDocsEmi_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A134RepCantDocsEmi), "ZZZZZZZZZ9")) : context.localUtil.Format( (decimal)(A134RepCantDocsEmi), "ZZZZZZZZZ9"),(String)TempTags+" onchange=\"gx.evt.onchange(this)\""+"  onblur=\"gx.num.valid_integer( this,'.');"+";gx.evt.onblur(89);\"",(String)"",(String)"",(String)"",(String)"",(String)"",(String)edtRepCantDocsEmi_Jsonclick,(short)0,(String)ClassString,(String)StyleString,(String)ROClassString,(short)-1,(int)edtRepCantDocsEmi_Enabled,(short)0,(String)"text",(String)"",(short)0,(String)"px",(short)17,(String)"px",(short)10,(short)0,(short)0,(short)76,(short)1,(short)-1,(short)0,(bool)true,(String)"",(String)"right"});
+			Grid1Row.AddColumnProperties("label", 1, isAjaxCallMode( ), new Object[] {(String)lblTitlemontos_Internalname,(String)lblTitlemontos_Caption,(String)"SubTitle",(String)lblTitlemontos_Jsonclick});
+			Grid1Row.AddColumnProperties("grid", 1, isAjaxCallMode( ), new Object[] {(String)"Gridresumen_bc_tipocomp_montos"});
+			Grid1Row.AddColumnProperties("label", 1, isAjaxCallMode( ), new Object[] {(String)lblTitlerangoutil_Internalname,(String)lblTitlerangoutil_Caption,(String)"SubTitle",(String)lblTitlerangoutil_Jsonclick});
+			Grid1Row.AddColumnProperties("grid", 1, isAjaxCallMode( ), new Object[] {(String)"Gridresumen_bc_tipocomp_rangoutil"});
+			Grid1Row.AddColumnProperties("label", 1, isAjaxCallMode( ), new Object[] {(String)lblTitlerangoanul_Internalname,(String)lblTitlerangoanul_Caption,(String)"SubTitle",(String)lblTitlerangoanul_Jsonclick});
+			Grid1Row.AddColumnProperties("grid", 1, isAjaxCallMode( ), new Object[] {(String)"Gridresumen_bc_tipocomp_rangoanul"});
+			// The nested grids take their rows under this row's suffix; each keeps the caller's mode, and
+			// draws its blank rows in insert mode so that their key can be typed.
+			/* Amounts of this receipt type */
+			Gridresumen_bc_tipocomp_montosContainer.Clear();
+			Gridresumen_bc_tipocomp_montosContainer.AddObjectProperty("GridName", "Gridresumen_bc_tipocomp_montos");
+			Gridresumen_bc_tipocomp_montosContainer.AddObjectProperty("InternalName", subGridresumen_bc_tipocomp_montos_Internalname);
+			Gridresumen_bc_tipocomp_montosContainer.AddObjectProperty("Class", subGridresumen_bc_tipocomp_montos_Class);
+			Gridresumen_bc_tipocomp_montosContainer.AddObjectProperty("ParentRow", sGXsfl_76_idx);
+			Gridresumen_bc_tipocomp_montosColumn = GeneXus.WebControls.GXWebColumn.GetNew(isAjaxCallMode( ));
+			Gridresumen_bc_tipocomp_montosColumn.AddObjectProperty("Title", "Fecha");
+			Gridresumen_bc_tipocomp_montosContainer.AddColumnProperties(Gridresumen_bc_tipocomp_montosColumn);
+			Gridresumen_bc_tipocomp_montosColumn = GeneXus.WebControls.GXWebColumn.GetNew(isAjaxCallMode( ));
+			Gridresumen_bc_tipocomp_montosColumn.AddObjectProperty("Title", "Cod Suc");
+			Gridresumen_bc_tipocomp_montosContainer.AddColumnProperties(Gridresumen_bc_tipocomp_montosColumn);
+			Gridresumen_bc_tipocomp_montosColumn = GeneXus.WebControls.GXWebColumn.GetNew(isAjaxCallMode( ));
+			Gridresumen_bc_tipocomp_montosColumn.AddObjectProperty("Title", "Tot Mnt No Grv");
+			Gridresumen_bc_tipocomp_montosContainer.AddColumnProperties(Gridresumen_bc_tipocomp_montosColumn);
+			Gridresumen_bc_tipocomp_montosColumn = GeneXus.WebControls.GXWebColumn.GetNew(isAjaxCallMode( ));
+			Gridresumen_bc_tipocomp_montosColumn.AddObjectProperty("Title", "Tot Mnt Exp y Asim");
+			Gridresumen_bc_tipocomp_montosContainer.AddColumnProperties(Gridresumen_bc_tipocomp_montosColumn);
+			Gridresumen_bc_tipocomp_montosColumn = GeneXus.WebControls.GXWebColumn.GetNew(isAjaxCallMode( ));
+			Gridresumen_bc_tipocomp_montosColumn.AddObjectProperty("Title", "Tot Mnt Imp Perc");
+			Gridresumen_bc_tipocomp_montosContainer.AddColumnProperties(Gridresumen_bc_tipocomp_montosColumn);
+			Gridresumen_bc_tipocomp_montosColumn = GeneXus.WebControls.GXWebColumn.GetNew(isAjaxCallMode( ));
+			Gridresumen_bc_tipocomp_montosColumn.AddObjectProperty("Title", "Tot Mnt IVA en Susp");
+			Gridresumen_bc_tipocomp_montosContainer.AddColumnProperties(Gridresumen_bc_tipocomp_montosColumn);
+			Gridresumen_bc_tipocomp_montosColumn = GeneXus.WebControls.GXWebColumn.GetNew(isAjaxCallMode( ));
+			Gridresumen_bc_tipocomp_montosColumn.AddObjectProperty("Title", "Tot Mnt IVA Tasa Min");
+			Gridresumen_bc_tipocomp_montosContainer.AddColumnProperties(Gridresumen_bc_tipocomp_montosColumn);
+			Gridresumen_bc_tipocomp_montosColumn = GeneXus.WebControls.GXWebColumn.GetNew(isAjaxCallMode( ));
+			Gridresumen_bc_tipocomp_montosColumn.AddObjectProperty("Title", "Tot Mnt IVA Tasa Bas");
+			Gridresumen_bc_tipocomp_montosContainer.AddColumnProperties(Gridresumen_bc_tipocomp_montosColumn);
+			Gridresumen_bc_tipocomp_montosColumn = GeneXus.WebControls.GXWebColumn.GetNew(isAjaxCallMode( ));
+			Gridresumen_bc_tipocomp_montosColumn.AddObjectProperty("Title", "Tot Mnt IVA Otra");
+			Gridresumen_bc_tipocomp_montosContainer.AddColumnProperties(Gridresumen_bc_tipocomp_montosColumn);
+			Gridresumen_bc_tipocomp_montosColumn = GeneXus.WebControls.GXWebColumn.GetNew(isAjaxCallMode( ));
+			Gridresumen_bc_tipocomp_montosColumn.AddObjectProperty("Title", "Mnt IVA Tasa Min");
+			Gridresumen_bc_tipocomp_montosContainer.AddColumnProperties(Gridresumen_bc_tipocomp_montosColumn);
+			Gridresumen_bc_tipocomp_montosColumn = GeneXus.WebControls.GXWebColumn.GetNew(isAjaxCallMode( ));
+			Gridresumen_bc_tipocomp_montosColumn.AddObjectProperty("Title", "Mnt IVA Tasa Bas");
+			Gridresumen_bc_tipocomp_montosContainer.AddColumnProperties(Gridresumen_bc_tipocomp_montosColumn);
+			Gridresumen_bc_tipocomp_montosColumn = GeneXus.WebControls.GXWebColumn.GetNew(isAjaxCallMode( ));
+			Gridresumen_bc_tipocomp_montosColumn.AddObjectProperty("Title", "Mnt IVA Otra");
+			Gridresumen_bc_tipocomp_montosContainer.AddColumnProperties(Gridresumen_bc_tipocomp_montosColumn);
+			Gridresumen_bc_tipocomp_montosColumn = GeneXus.WebControls.GXWebColumn.GetNew(isAjaxCallMode( ));
+			Gridresumen_bc_tipocomp_montosColumn.AddObjectProperty("Title", "IVA Tasa Min");
+			Gridresumen_bc_tipocomp_montosContainer.AddColumnProperties(Gridresumen_bc_tipocomp_montosColumn);
+			Gridresumen_bc_tipocomp_montosColumn = GeneXus.WebControls.GXWebColumn.GetNew(isAjaxCallMode( ));
+			Gridresumen_bc_tipocomp_montosColumn.AddObjectProperty("Title", "IVA Tasa Bas");
+			Gridresumen_bc_tipocomp_montosContainer.AddColumnProperties(Gridresumen_bc_tipocomp_montosColumn);
+			Gridresumen_bc_tipocomp_montosColumn = GeneXus.WebControls.GXWebColumn.GetNew(isAjaxCallMode( ));
+			Gridresumen_bc_tipocomp_montosColumn.AddObjectProperty("Title", "Tot Mnt Total");
+			Gridresumen_bc_tipocomp_montosContainer.AddColumnProperties(Gridresumen_bc_tipocomp_montosColumn);
+			Gridresumen_bc_tipocomp_montosColumn = GeneXus.WebControls.GXWebColumn.GetNew(isAjaxCallMode( ));
+			Gridresumen_bc_tipocomp_montosColumn.AddObjectProperty("Title", "Tot Mnt Retenido");
+			Gridresumen_bc_tipocomp_montosContainer.AddColumnProperties(Gridresumen_bc_tipocomp_montosColumn);
+			Gridresumen_bc_tipocomp_montosColumn = GeneXus.WebControls.GXWebColumn.GetNew(isAjaxCallMode( ));
+			Gridresumen_bc_tipocomp_montosColumn.AddObjectProperty("Title", "Tot Mnt Cred Fisc");
+			Gridresumen_bc_tipocomp_montosContainer.AddColumnProperties(Gridresumen_bc_tipocomp_montosColumn);
+			sMode15 = Gx_mode;
+			nGXsfl_91_idx = 0;
+			if ( ( nKeyPressed == 1 ) && ( AnyError != 0 ) )
+			{
+				while ( nGXsfl_91_idx < nRC_Gridresumen_bc_tipocomp_montos )
+				{
+					ReadRow0215( ) ;
+					SendRow0215( ) ;
+				}
+			}
+			else
+			{
+				if ( nRcdExists_14 != 0 )
+				{
+					ScanStart0215( ) ;
+					while ( RcdFound15 != 0 )
+					{
+						getByPrimaryKey0215( ) ;
+						nRcdExists_15 = 1;
+						nIsMod_15 = 0;
+						nRcdDeleted_15 = 0;
+						AddRow0215( ) ;
+						ScanNext0215( ) ;
+					}
+					ScanEnd0215( ) ;
+				}
+				Gx_mode = "INS";
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+				nBlankRcdCount15 = 2;
+				while ( nBlankRcdCount15 > 0 )
+				{
+					standaloneNotModal0215( ) ;
+					InitAll0215( ) ;
+					ZM0215( -7) ;
+					init_level_properties15( ) ;
+					nRcdExists_15 = 0;
+					nIsMod_15 = 0;
+					nRcdDeleted_15 = 0;
+					standaloneModal0215( ) ;
+					nBlankRcdCount15 = (short)(nBlankRcdCount15-1);
+					AddRow0215( ) ;
+				}
+				Gx_mode = sMode15;
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+			}
+			nRC_Gridresumen_bc_tipocomp_montos = (short)(nGXsfl_91_idx);
+			/* Used number ranges */
+			Gridresumen_bc_tipocomp_rangoutilContainer.Clear();
+			Gridresumen_bc_tipocomp_rangoutilContainer.AddObjectProperty("GridName", "Gridresumen_bc_tipocomp_rangoutil");
+			Gridresumen_bc_tipocomp_rangoutilContainer.AddObjectProperty("InternalName", subGridresumen_bc_tipocomp_rangoutil_Internalname);
+			Gridresumen_bc_tipocomp_rangoutilContainer.AddObjectProperty("Class", subGridresumen_bc_tipocomp_rangoutil_Class);
+			Gridresumen_bc_tipocomp_rangoutilContainer.AddObjectProperty("ParentRow", sGXsfl_76_idx);
+			Gridresumen_bc_tipocomp_rangoutilColumn = GeneXus.WebControls.GXWebColumn.GetNew(isAjaxCallMode( ));
+			Gridresumen_bc_tipocomp_rangoutilColumn.AddObjectProperty("Title", "Serie");
+			Gridresumen_bc_tipocomp_rangoutilContainer.AddColumnProperties(Gridresumen_bc_tipocomp_rangoutilColumn);
+			Gridresumen_bc_tipocomp_rangoutilColumn = GeneXus.WebControls.GXWebColumn.GetNew(isAjaxCallMode( ));
+			Gridresumen_bc_tipocomp_rangoutilColumn.AddObjectProperty("Title", "Nro Desde");
+			Gridresumen_bc_tipocomp_rangoutilContainer.AddColumnProperties(Gridresumen_bc_tipocomp_rangoutilColumn);
+			Gridresumen_bc_tipocomp_rangoutilColumn = GeneXus.WebControls.GXWebColumn.GetNew(isAjaxCallMode( ));
+			Gridresumen_bc_tipocomp_rangoutilColumn.AddObjectProperty("Title", "Nro Hasta");
+			Gridresumen_bc_tipocomp_rangoutilContainer.AddColumnProperties(Gridresumen_bc_tipocomp_rangoutilColumn);
+			sMode16 = Gx_mode;
+			nGXsfl_135_idx = 0;
+			if ( ( nKeyPressed == 1 ) && ( AnyError != 0 ) )
+			{
+				while ( nGXsfl_135_idx < nRC_Gridresumen_bc_tipocomp_rangoutil )
+				{
+					ReadRow0216( ) ;
+					SendRow0216( ) ;
+				}
+			}
+			else
+			{
+				if ( nRcdExists_14 != 0 )
+				{
+					ScanStart0216( ) ;
+					while ( RcdFound16 != 0 )
+					{
+						getByPrimaryKey0216( ) ;
+						nRcdExists_16 = 1;
+						nIsMod_16 = 0;
+						nRcdDeleted_16 = 0;
+						AddRow0216( ) ;
+						ScanNext0216( ) ;
+					}
+					ScanEnd0216( ) ;
+				}
+				Gx_mode = "INS";
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+				nBlankRcdCount16 = 2;
+				while ( nBlankRcdCount16 > 0 )
+				{
+					standaloneNotModal0216( ) ;
+					InitAll0216( ) ;
+					ZM0216( -8) ;
+					init_level_properties16( ) ;
+					nRcdExists_16 = 0;
+					nIsMod_16 = 0;
+					nRcdDeleted_16 = 0;
+					standaloneModal0216( ) ;
+					nBlankRcdCount16 = (short)(nBlankRcdCount16-1);
+					AddRow0216( ) ;
+				}
+				Gx_mode = sMode16;
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+			}
+			nRC_Gridresumen_bc_tipocomp_rangoutil = (short)(nGXsfl_135_idx);
+			/* Voided number ranges */
+			Gridresumen_bc_tipocomp_rangoanulContainer.Clear();
+			Gridresumen_bc_tipocomp_rangoanulContainer.AddObjectProperty("GridName", "Gridresumen_bc_tipocomp_rangoanul");
+			Gridresumen_bc_tipocomp_rangoanulContainer.AddObjectProperty("InternalName", subGridresumen_bc_tipocomp_rangoanul_Internalname);
+			Gridresumen_bc_tipocomp_rangoanulContainer.AddObjectProperty("Class", subGridresumen_bc_tipocomp_rangoanul_Class);
+			Gridresumen_bc_tipocomp_rangoanulContainer.AddObjectProperty("ParentRow", sGXsfl_76_idx);
+			Gridresumen_bc_tipocomp_rangoanulColumn = GeneXus.WebControls.GXWebColumn.GetNew(isAjaxCallMode( ));
+			Gridresumen_bc_tipocomp_rangoanulColumn.AddObjectProperty("Title", "Serie");
+			Gridresumen_bc_tipocomp_rangoanulContainer.AddColumnProperties(Gridresumen_bc_tipocomp_rangoanulColumn);
+			Gridresumen_bc_tipocomp_rangoanulColumn = GeneXus.WebControls.GXWebColumn.GetNew(isAjaxCallMode( ));
+			Gridresumen_bc_tipocomp_rangoanulColumn.AddObjectProperty("Title", "Nro Desde");
+			Gridresumen_bc_tipocomp_rangoanulContainer.AddColumnProperties(Gridresumen_bc_tipocomp_rangoanulColumn);
+			Gridresumen_bc_tipocomp_rangoanulColumn = GeneXus.WebControls.GXWebColumn.GetNew(isAjaxCallMode( ));
+			Gridresumen_bc_tipocomp_rangoanulColumn.AddObjectProperty("Title", "Nro Hasta");
+			Gridresumen_bc_tipocomp_rangoanulContainer.AddColumnProperties(Gridresumen_bc_tipocomp_rangoanulColumn);
+			sMode17 = Gx_mode;
+			nGXsfl_145_idx = 0;
+			if ( ( nKeyPressed == 1 ) && ( AnyError != 0 ) )
+			{
+				while ( nGXsfl_145_idx < nRC_Gridresumen_bc_tipocomp_rangoanul )
+				{
+					ReadRow0217( ) ;
+					SendRow0217( ) ;
+				}
+			}
+			else
+			{
+				if ( nRcdExists_14 != 0 )
+				{
+					ScanStart0217( ) ;
+					while ( RcdFound17 != 0 )
+					{
+						getByPrimaryKey0217( ) ;
+						nRcdExists_17 = 1;
+						nIsMod_17 = 0;
+						nRcdDeleted_17 = 0;
+						AddRow0217( ) ;
+						ScanNext0217( ) ;
+					}
+					ScanEnd0217( ) ;
+				}
+				Gx_mode = "INS";
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+				nBlankRcdCount17 = 2;
+				while ( nBlankRcdCount17 > 0 )
+				{
+					standaloneNotModal0217( ) ;
+					InitAll0217( ) ;
+					ZM0217( -9) ;
+					init_level_properties17( ) ;
+					nRcdExists_17 = 0;
+					nIsMod_17 = 0;
+					nRcdDeleted_17 = 0;
+					standaloneModal0217( ) ;
+					nBlankRcdCount17 = (short)(nBlankRcdCount17-1);
+					AddRow0217( ) ;
+				}
+				Gx_mode = sMode17;
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+			}
+			nRC_Gridresumen_bc_tipocomp_rangoanul = (short)(nGXsfl_145_idx);
+			context.httpAjaxContext.ajax_sending_grid_row(Grid1Row);
+			GXCCtl = "Z114RepTpoCmp_" + sGXsfl_76_idx;
+			GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z114RepTpoCmp), 4, 0, ",", "")));
+			GXCCtl = "Z131RepCantDocsUtil_" + sGXsfl_76_idx;
+			GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z131RepCantDocsUtil), 10, 0, ",", "")));
+			GXCCtl = "Z132RepCantDocsMay_topeUI_" + sGXsfl_76_idx;
+			GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z132RepCantDocsMay_topeUI), 10, 0, ",", "")));
+			GXCCtl = "Z133RepCantDocsAnulados_" + sGXsfl_76_idx;
+			GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z133RepCantDocsAnulados), 10, 0, ",", "")));
+			GXCCtl = "Z134RepCantDocsEmi_" + sGXsfl_76_idx;
+			GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z134RepCantDocsEmi), 10, 0, ",", "")));
+			// Row counts of the nested grids, for reading their rows back on the next post.
+			GXCCtl = "nRC_Gridresumen_bc_tipocomp_montos_" + sGXsfl_76_idx;
+			GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRC_Gridresumen_bc_tipocomp_montos), 4, 0, ",", "")));
+			GXCCtl = "nRC_Gridresumen_bc_tipocomp_rangoutil_" + sGXsfl_76_idx;
+			GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRC_Gridresumen_bc_tipocomp_rangoutil), 4, 0, ",", "")));
+			GXCCtl = "nRC_Gridresumen_bc_tipocomp_rangoanul_" + sGXsfl_76_idx;
+			GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRC_Gridresumen_bc_tipocomp_rangoanul), 4, 0, ",", "")));
+			GXCCtl = "nRcdDeleted_14_" + sGXsfl_76_idx;
+			GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_14), 4, 0, ",", "")));
+			GXCCtl = "nRcdExists_14_" + sGXsfl_76_idx;
+			GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdExists_14), 4, 0, ",", "")));
+			GXCCtl = "nIsMod_14_" + sGXsfl_76_idx;
+			GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(nIsMod_14), 4, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "REPTPOCMP_"+sGXsfl_76_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtRepTpoCmp_Enabled), 5, 0, ".", "")));
+			GxWebStd.gx_hidden_field( context, "REPCANTDOCSUTIL_"+sGXsfl_76_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtRepCantDocsUtil_Enabled), 5, 0, ".", "")));
+			GxWebStd.gx_hidden_field( context, "REPCANTDOCSMAY_TOPEUI_"+sGXsfl_76_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtRepCantDocsMay_topeUI_Enabled), 5, 0, ".", "")));
+			GxWebStd.gx_hidden_field( context, "REPCANTDOCSANULADOS_"+sGXsfl_76_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtRepCantDocsAnulados_Enabled), 5, 0, ".", "")));
+			GxWebStd.gx_hidden_field( context, "REPCANTDOCSEMI_"+sGXsfl_76_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtRepCantDocsEmi_Enabled), 5, 0, ".", "")));
+			context.httpAjaxContext.ajax_sending_grid_row(null);
+			Grid1Container.AddRow(Grid1Row);
 		}
 
 	}

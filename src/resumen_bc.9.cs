@@ -3,10 +3,7 @@ using System.Web;
 using System.Web.UI;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.Http.Server;
-using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
@@ -363,6 +360,179 @@ namespace GeneXus.Programs {
          GxWebStd.gx_hidden_field( context, "_EventName", "");
          GxWebStd.gx_hidden_field( context, "_EventGridId", "");
          GxWebStd.gx_hidden_field( context, "_EventRowId", "");
+      }
+
+      /// <summary>
+      /// Writes the form between its open and close: the toolbar, the header fields with their
+      /// labels, Grid1 (a free-style row per receipt type, each with its three nested grids) and the
+      /// buttons. It leaves nGXsfl_76_idx at the number of Grid1 rows, which RenderHtmlCloseForm
+      /// sends as nRC_Grid1.
+      /// </summary>
+      protected void Draw( )
+      {
+         /* Toolbar */
+         context.WriteHtmlText( "<div id=\""+divSectiontoolbar_Internalname+"\" class=\"ToolbarMain\">") ;
+         context.WriteHtmlText( "<table id=\""+tblTabletoolbar_Internalname+"\" class=\"ToolbarMainTable\"><tr><td>") ;
+         ClassString = "ImageHandCenter";
+         GxWebStd.gx_bitmap( context, imgBtn_first_Internalname, "first.gif", "Primero", "", "onclick=\"gx.evt.execEvt('EFIRST.',this);\"", ClassString, imgBtn_first_Visible, 1);
+         GxWebStd.gx_bitmap( context, imgBtn_previous_Internalname, "previous.gif", "Anterior", "", "onclick=\"gx.evt.execEvt('EPREVIOUS.',this);\"", ClassString, imgBtn_previous_Visible, 1);
+         GxWebStd.gx_bitmap( context, imgBtn_next_Internalname, "next.gif", "Siguiente", "", "onclick=\"gx.evt.execEvt('ENEXT.',this);\"", ClassString, imgBtn_next_Visible, 1);
+         GxWebStd.gx_bitmap( context, imgBtn_last_Internalname, "last.gif", "Último", "", "onclick=\"gx.evt.execEvt('ELAST.',this);\"", ClassString, imgBtn_last_Visible, 1);
+         GxWebStd.gx_bitmap( context, imgBtn_enter2_Internalname, "confirm.gif", "Confirmar", "", "onclick=\"gx.evt.execEvt('EENTER.',this);\"", ClassString, imgBtn_enter2_Visible, imgBtn_enter2_Enabled);
+         GxWebStd.gx_bitmap( context, imgBtn_cancel2_Internalname, "cancel.gif", "Cancelar", "", "onclick=\"gx.evt.execEvt('ECANCEL.',this);\"", ClassString, imgBtn_cancel2_Visible, 1);
+         GxWebStd.gx_bitmap( context, imgBtn_delete2_Internalname, "delete.gif", "Eliminar", "", "onclick=\"gx.evt.execEvt('EDELETE.',this);\"", ClassString, imgBtn_delete2_Visible, imgBtn_delete2_Enabled);
+         context.WriteHtmlText( "</td></tr></table>") ;
+         context.WriteHtmlText( "</div>") ;
+         context.WriteHtmlText( "<table id=\""+tblTablemain_Internalname+"\" class=\"TableMain\"><tr><td>") ;
+         GxWebStd.gx_group_start( context, grpGroupdata_Internalname, "Resumen_BC", "Group");
+         context.WriteHtmlText( "<table id=\""+tblTable1_Internalname+"\" class=\"Table\">") ;
+         context.WriteHtmlText( "<tr><td class=\"td5\">") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockempresaid_Internalname, "Empresa Id", "TextBlock", 1);
+         context.WriteHtmlText( "</td><td>") ;
+         TempTags = "  onfocus=\"gx.evt.onfocus(this, 16,'',false,'',0)\"";
+         GxWebStd.gx_single_line_edit( context, edtEmpresaId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1EmpresaId), 18, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A1EmpresaId), "ZZZZZZZZZZZZZZZZZ9")), TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\"gx.num.valid_integer( this,'.');"+";gx.evt.onblur(16);\"", "Attribute", 1, edtEmpresaId_Enabled, 18, "right");
+         GxWebStd.gx_bitmap( context, imgprompt_1_Internalname, "prompt.gif", "Seleccionar", imgprompt_1_Link, "", "", imgprompt_1_Visible, 1);
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td class=\"td5\">") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockreprucemisor_Internalname, "RUC emisor", "TextBlock", 1);
+         context.WriteHtmlText( "</td><td>") ;
+         TempTags = "  onfocus=\"gx.evt.onfocus(this, 21,'',false,'',0)\"";
+         GxWebStd.gx_single_line_edit( context, edtRepRUCEmisor_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A111RepRUCEmisor), 12, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A111RepRUCEmisor), "ZZZZZZZZZZZ9")), TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\"gx.num.valid_integer( this,'.');"+";gx.evt.onblur(21);\"", "Attribute", 1, edtRepRUCEmisor_Enabled, 12, "right");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td class=\"td5\">") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockrepfecharesumen_Internalname, "Fecha resumen", "TextBlock", 1);
+         context.WriteHtmlText( "</td><td>") ;
+         TempTags = "  onfocus=\"gx.evt.onfocus(this, 26,'',false,'',0)\"";
+         GxWebStd.gx_single_line_edit( context, edtRepFechaResumen_Internalname, context.localUtil.Format(A112RepFechaResumen, "99/99/99"), context.localUtil.Format(A112RepFechaResumen, "99/99/99"), TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\"gx.date.valid_date(this, 8,'DMY',0,24,'spa',false,0);"+";gx.evt.onblur(26);\"", "Attribute", 1, edtRepFechaResumen_Enabled, 8, "right");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td class=\"td5\">") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockrepsecenvio_Internalname, "Sec envío", "TextBlock", 1);
+         context.WriteHtmlText( "</td><td>") ;
+         TempTags = "  onfocus=\"gx.evt.onfocus(this, 31,'',false,'',0)\"";
+         GxWebStd.gx_single_line_edit( context, edtRepSecEnvio_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A113RepSecEnvio), 2, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A113RepSecEnvio), "Z9")), TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\"gx.num.valid_integer( this,'.');"+";gx.evt.onblur(31);\"", "Attribute", 1, edtRepSecEnvio_Enabled, 2, "right");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td class=\"td5\">") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockrepidemisor_Internalname, "Id emisor", "TextBlock", 1);
+         context.WriteHtmlText( "</td><td>") ;
+         TempTags = "  onfocus=\"gx.evt.onfocus(this, 36,'',false,'',0)\"";
+         GxWebStd.gx_single_line_edit( context, edtRepIdEmisor_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A233RepIdEmisor), 10, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A233RepIdEmisor), "ZZZZZZZZZ9")), TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\"gx.num.valid_integer( this,'.');"+";gx.evt.onblur(36);\"", "Attribute", 1, edtRepIdEmisor_Enabled, 10, "right");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td class=\"td5\">") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockrepfechafirma_Internalname, "Fecha firma", "TextBlock", 1);
+         context.WriteHtmlText( "</td><td>") ;
+         TempTags = "  onfocus=\"gx.evt.onfocus(this, 41,'',false,'',0)\"";
+         GxWebStd.gx_single_line_edit( context, edtRepFechaFirma_Internalname, context.localUtil.Format(A234RepFechaFirma, "99/99/99 99:99"), context.localUtil.Format(A234RepFechaFirma, "99/99/99 99:99"), TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\"gx.date.valid_date(this, 8,'DMY',5,24,'spa',false,0);"+";gx.evt.onblur(41);\"", "Attribute", 1, edtRepFechaFirma_Enabled, 14, "right");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td class=\"td5\">") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockrepcantidadcomprobantes_Internalname, "Cantidad comprobantes", "TextBlock", 1);
+         context.WriteHtmlText( "</td><td>") ;
+         TempTags = "  onfocus=\"gx.evt.onfocus(this, 46,'',false,'',0)\"";
+         GxWebStd.gx_single_line_edit( context, edtRepCantidadComprobantes_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A235RepCantidadComprobantes), 10, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A235RepCantidadComprobantes), "ZZZZZZZZZ9")), TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\"gx.num.valid_integer( this,'.');"+";gx.evt.onblur(46);\"", "Attribute", 1, edtRepCantidadComprobantes_Enabled, 10, "right");
+         context.WriteHtmlText( "</td></tr>") ;
+         /* Receipt types */
+         context.WriteHtmlText( "<tr><td colspan=\"2\">") ;
+         context.WriteHtmlText( "<table id=\""+tblTable3_Internalname+"\" class=\"Table\"><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTitletipocomp_Internalname, "Tipo Comp", "SubTitle", 1);
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         Grid1Container.Clear();
+         Grid1Container.AddObjectProperty("GridName", "Grid1");
+         Grid1Container.AddObjectProperty("InternalName", subGrid1_Internalname);
+         Grid1Container.AddObjectProperty("Class", subGrid1_Class);
+         Grid1Container.AddObjectProperty("ParentRow", "");
+         // The loads of the rows copy the summary key into the Z fields (ZM0214 and the nested
+         // ZMs); the header's own Z values, which RenderHtmlCloseForm sends, are put back after.
+         long GXt_Z1EmpresaId = Z1EmpresaId;
+         long GXt_Z111RepRUCEmisor = Z111RepRUCEmisor;
+         DateTime GXt_Z112RepFechaResumen = Z112RepFechaResumen;
+         short GXt_Z113RepSecEnvio = Z113RepSecEnvio;
+         nGXsfl_76_idx = 0;
+         if ( ( nKeyPressed == 1 ) && ( AnyError != 0 ) )
+         {
+            // A post that failed: its rows are drawn again as posted, so what the user typed stays.
+            // Reading them again repeats the messages the confirm gave for them (and moves the
+            // focus): those repeats are dropped and the focus is put back.
+            int nGXmsgCount = context.GX_msglist.ItemCount;
+            string sGXFocusControl = GX_FocusControl;
+            while ( nGXsfl_76_idx < nRC_Grid1 )
+            {
+               ReadRow0214( ) ;
+               SendRow0214( ) ;
+               Grid1Row.AddGrid("Gridresumen_bc_tipocomp_montos", Gridresumen_bc_tipocomp_montosContainer);
+               Grid1Row.AddGrid("Gridresumen_bc_tipocomp_rangoutil", Gridresumen_bc_tipocomp_rangoutilContainer);
+               Grid1Row.AddGrid("Gridresumen_bc_tipocomp_rangoanul", Gridresumen_bc_tipocomp_rangoanulContainer);
+            }
+            for ( int i = context.GX_msglist.ItemCount-1 ; i >= nGXmsgCount ; i-- )
+            {
+               msglist.Item GXmsg = context.GX_msglist.Items[i];
+               if ( context.GX_msglist.Items.FindIndex( 0, nGXmsgCount, m => ( m.Text == GXmsg.Text ) && ( m.Att == GXmsg.Att ) ) >= 0 )
+               {
+                  context.GX_msglist.Items.RemoveAt( i);
+               }
+            }
+            GX_FocusControl = sGXFocusControl;
+         }
+         else
+         {
+            if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
+            {
+               /* The stored receipt types of the summary */
+               ScanStart0214( ) ;
+               while ( RcdFound14 != 0 )
+               {
+                  standaloneNotModal0214( ) ;
+                  getByPrimaryKey0214( ) ;
+                  nRcdExists_14 = 1;
+                  nIsMod_14 = 0;
+                  nRcdDeleted_14 = 0;
+                  AddRow0214( ) ;
+                  Grid1Row.AddGrid("Gridresumen_bc_tipocomp_montos", Gridresumen_bc_tipocomp_montosContainer);
+                  Grid1Row.AddGrid("Gridresumen_bc_tipocomp_rangoutil", Gridresumen_bc_tipocomp_rangoutilContainer);
+                  Grid1Row.AddGrid("Gridresumen_bc_tipocomp_rangoanul", Gridresumen_bc_tipocomp_rangoanulContainer);
+                  ScanNext0214( ) ;
+               }
+               ScanEnd0214( ) ;
+            }
+            /* Blank rows for new receipt types, in insert mode so that their key can be typed */
+            sMode14 = Gx_mode;
+            Gx_mode = "INS";
+            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+            nBlankRcdCount14 = 2;
+            while ( nBlankRcdCount14 > 0 )
+            {
+               standaloneNotModal0214( ) ;
+               InitAll0214( ) ;
+               ZM0214( -6) ;
+               init_level_properties14( ) ;
+               nRcdExists_14 = 0;
+               nIsMod_14 = 0;
+               nRcdDeleted_14 = 0;
+               standaloneModal0214( ) ;
+               nBlankRcdCount14 = (short)(nBlankRcdCount14-1);
+               AddRow0214( ) ;
+               Grid1Row.AddGrid("Gridresumen_bc_tipocomp_montos", Gridresumen_bc_tipocomp_montosContainer);
+               Grid1Row.AddGrid("Gridresumen_bc_tipocomp_rangoutil", Gridresumen_bc_tipocomp_rangoutilContainer);
+               Grid1Row.AddGrid("Gridresumen_bc_tipocomp_rangoanul", Gridresumen_bc_tipocomp_rangoanulContainer);
+            }
+            Gx_mode = sMode14;
+            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+         }
+         Z1EmpresaId = GXt_Z1EmpresaId;
+         Z111RepRUCEmisor = GXt_Z111RepRUCEmisor;
+         Z112RepFechaResumen = GXt_Z112RepFechaResumen;
+         Z113RepSecEnvio = GXt_Z113RepSecEnvio;
+         GxWebStd.gx_hidden_field( context, "Grid1ContainerData", Grid1Container.ToJavascriptSource());
+         context.WriteHtmlText( "<div id=\"Grid1ContainerDiv\"></div>") ;
+         context.WriteHtmlText( "</td></tr></table>") ;
+         context.WriteHtmlText( "</td></tr>") ;
+         /* Buttons */
+         context.WriteHtmlText( "<tr><td colspan=\"2\">") ;
+         GxWebStd.gx_button_ctrl( context, bttBtn_enter_Internalname, "Confirmar", "onclick=\"gx.evt.execEvt('EENTER.',this);\"", "BtnEnter", bttBtn_enter_Visible, imgBtn_enter2_Enabled);
+         GxWebStd.gx_button_ctrl( context, bttBtn_cancel_Internalname, "Cancelar", "onclick=\"gx.evt.execEvt('ECANCEL.',this);\"", "BtnCancel", bttBtn_cancel_Visible, 1);
+         GxWebStd.gx_button_ctrl( context, bttBtn_delete_Internalname, "Eliminar", "onclick=\"gx.evt.execEvt('EDELETE.',this);\"", "BtnDelete", bttBtn_delete_Visible, imgBtn_delete2_Enabled);
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "</table>") ;
+         GxWebStd.gx_group_end( context);
+         context.WriteHtmlText( "</td></tr></table>") ;
       }
    }
 

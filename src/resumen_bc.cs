@@ -145,6 +145,10 @@ namespace GeneXus.Programs
 		/// paging and range-number values, all able to reach 2,147,483,647.
 		/// </summary>
 		private int trnEnded ;
+		private int nGXsfl_76_idx=1 ;
+		private int nGXsfl_91_idx=1 ;
+		private int nGXsfl_135_idx=1 ;
+		private int nGXsfl_145_idx=1 ;
 		/// <summary>
 		/// Visibility and enable settings are ints, not bools. The field type therefore allows more
 		/// than two states.
@@ -430,6 +434,10 @@ namespace GeneXus.Programs
 		/// </summary>
 		private string sMode14 ;
 		private string Gx_mode ;
+		private string sGXsfl_76_idx="0001" ;
+		private string sGXsfl_91_idx="00010001" ;
+		private string sGXsfl_135_idx="00010001" ;
+		private string sGXsfl_145_idx="00010001" ;
 		private string edtRepTpoCmp_Internalname ;
 		private string tblTable3_Internalname ;
 		private string lblTitletipocomp_Internalname ;

@@ -5,11 +5,7 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Data;
-using GeneXus.Procedure;
-using GeneXus.XML;
 using GeneXus.WebControls;
-using GeneXus.Encryption;
-using GeneXus.Http.Client;
 namespace GeneXus.Programs {
    public partial class resumen_bc : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

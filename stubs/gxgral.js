@@ -1,0 +1,217 @@
+/*
+ * Stand-in of the GeneXus web client (gxgral.js), copied into the web root by the build. It shows
+ * the page (the body starts at opacity 0), draws each grid from the hidden field
+ * <Grid>ContainerData into <Grid>ContainerDiv, runs the gxoch1 of an input the user changed, lets
+ * the user mark a grid row deleted and ask for a new row, sends a button's event through
+ * _EventName, shows the messages at their controls, opens prompts and makes the Ajax calls the
+ * page's own script asks for. Grid JSON: see stubs/WebControls.cs.
+ */
+var gx = (function () {
+	function el(id) { return document.getElementById(id); }
+	function esc(s) {
+		return String(s == null ? '' : s).replace(/&/g, '&amp;').replace(/"/g, '&quot;').replace(/</g, '&lt;').replace(/>/g, '&gt;');
+	}
+	function field(name) { return document.getElementsByName(name)[0] || el(name); }
+	function pad4(n) { return ('0000' + n).slice(-4); }
+
+	function cellHtml(c) {
+		var p = c.Props;
+		if (c.Type === 'edit') {
+			return '<input type="text" id="' + esc(p[0]) + '" name="' + esc(p[0]) + '" value="' + esc(p[2]) +
+				'" size="' + p[23] + '" class="' + esc(p[11]) + '" style="text-align:' + esc(p[p.length - 1]) + '"' +
+				(p[15] == 0 ? ' readonly="readonly"' : '') + ' ' + p[3] + '/>';
+		}
+		if (c.Type === 'label') {
+			return '<span id="' + esc(p[0]) + '" class="' + esc(p[2] || 'TextBlock') + '">' + esc(p[1]) + '</span>';
+		}
+		if (c.Type === 'grid') {
+			return '<div class="gxNestedGrid" data-slot="' + esc(p[0]) + '"></div>';
+		}
+		return '';
+	}
+
+	function hiddenHtml(h) {
+		var s = '';
+		for (var k in h) {
+			s += '<input type="hidden" name="' + esc(k) + '" id="' + esc(k) + '" value="' + esc(h[k]) + '"/>';
+		}
+		return s;
+	}
+
+	/* One row: its cells, its hidden fields, its nested grids and the "delete" mark. */
+	function rowElement(row, free) {
+		var r = document.createElement(free ? 'div' : 'tr');
+		r.className = free ? 'FreeStyleGridRow' : 'GridRow';
+		var html = '', i, c;
+		for (i = 0; i < row.Cells.length; i++) {
+			c = row.Cells[i];
+			if (c.Visible === 0) { continue; }
+			html += free ? (c.Type === 'grid' ? cellHtml(c) : ' ' + cellHtml(c)) : '<td>' + cellHtml(c) + '</td>';
+		}
+		var del = '<input type="button" class="gxDeleteRow" value="Eliminar fila" title="Marcar la fila como eliminada"/>';
+		html += (free ? ' ' + del : '<td>' + del + '</td>');
+		r.innerHTML = html;
+		var hid = document.createElement('span');
+		hid.innerHTML = hiddenHtml(row.Hidden);
+		(free ? r : r.cells[r.cells.length - 1]).appendChild(hid);
+		r.querySelector('.gxDeleteRow').onclick = function () {
+			var flag = r.querySelector('input[type=hidden][name^="nRcdDeleted_"]');
+			if (flag) {
+				flag.value = flag.value === '1' ? '0' : '1';
+				r.className = r.className.replace(/ gxDeleted/, '') + (flag.value === '1' ? ' gxDeleted' : '');
+			}
+		};
+		for (var name in row.Grids) {
+			var slot = r.querySelector('[data-slot="' + name + '"]');
+			if (!slot) {
+				slot = document.createElement('div');
+				r.appendChild(slot);
+			}
+			slot.appendChild(gridElement(row.Grids[name]));
+		}
+		return r;
+	}
+
+	/* A grid: a table with the column titles, or free-style rows; then the "new row" button. */
+	function gridElement(g) {
+		var p = g.Props || {}, free = p.Class === 'FreeStyleGrid';
+		var d = document.createElement('div');
+		d.className = 'gxGrid ' + (p.Class || '');
+		d.setAttribute('data-grid', p.GridName || '');
+		d.setAttribute('data-parent', p.ParentRow || '');
+		var body;
+		if (free) {
+			body = document.createElement('div');
+		} else {
+			var t = document.createElement('table'), head = '<thead><tr>';
+			t.className = p.Class || 'Grid';
+			for (var i = 0; i < g.Columns.length; i++) { head += '<th>' + esc(g.Columns[i].Title) + '</th>'; }
+			t.innerHTML = head + '<th></th></tr></thead><tbody></tbody>';
+			body = t.tBodies[0];
+			d.appendChild(t);
+		}
+		body.className += ' gxRows';
+		if (free) { d.appendChild(body); }
+		for (var j = 0; j < g.Rows.length; j++) { body.appendChild(rowElement(g.Rows[j], free)); }
+		var add = document.createElement('input');
+		add.type = 'button';
+		add.className = 'gxNewRow';
+		add.value = 'Nueva fila';
+		add.onclick = function () { newRow(d, body, free); };
+		d.appendChild(add);
+		return d;
+	}
+
+	/* Asks the page for the next row of a grid and adds it; the grid's row count goes up. */
+	function newRow(d, body, free) {
+		var name = d.getAttribute('data-grid'), parent = d.getAttribute('data-parent');
+		var idx = body.children.length + 1, sIdx = pad4(idx) + parent;
+		gx.ajax.call(['gxajaxNewRow_' + name, idx, idx, sIdx, parent], function (g) {
+			for (var j = 0; j < g.Rows.length; j++) { body.appendChild(rowElement(g.Rows[j], free)); }
+			var count = field(parent === '' ? 'nRC_' + name : 'nRC_' + name + '_' + parent);
+			if (count) { count.value = body.children.length; }
+		});
+	}
+
+	function drawGrid(name) {
+		var data = field(name + 'ContainerData'), div = el(name + 'ContainerDiv');
+		if (!data || !div || !data.value) { return; }
+		div.innerHTML = '';
+		div.appendChild(gridElement(JSON.parse(data.value)));
+	}
+
+	/* Each message goes beside its control (or the row control that has the focus); the rest on top. */
+	function showMessages(list) {
+		var old = document.querySelectorAll('.gxMessage'), i;
+		for (i = 0; i < old.length; i++) { old[i].parentNode.removeChild(old[i]); }
+		var top = el('gxMessages');
+		if (!top) {
+			top = document.createElement('div');
+			top.id = 'gxMessages';
+			var form = el('MAINFORM') || document.body;
+			form.insertBefore(top, form.firstChild);
+		}
+		var focus = field('GX_FocusControl');
+		for (i = 0; i < list.length; i++) {
+			var m = list[i], target = null;
+			if (m.att) {
+				target = el(m.att);
+				if (!target && focus && focus.value.indexOf(m.att + '_') === 0) { target = el(focus.value); }
+				if (!target) { target = document.querySelector('[id^="' + m.att + '_"]'); }
+			}
+			var s = document.createElement(target ? 'span' : 'div');
+			s.className = 'gxMessage ' + (m.type == 1 ? 'ErrorMessages' : 'InfoMessages');
+			s.setAttribute('data-att', m.att || '');
+			s.textContent = m.text;
+			if (target) { target.parentNode.insertBefore(s, target.nextSibling); } else { top.appendChild(s); }
+		}
+	}
+
+	var promptOutputs = null;
+
+	var api = {
+		dom: { el: el },
+		fn: {
+			setControlValue: function (name, value) { var e = field(name); if (e) { e.value = value; } },
+			getControlValue: function (name) { var e = field(name); return e ? e.value : ''; }
+		},
+		evt: {
+			execEvt: function (evt) {
+				api.fn.setControlValue('_EventName', evt);
+				document.forms.MAINFORM.submit();
+			},
+			onchange: function (e) {
+				var s = e.getAttribute('gxoch1');
+				if (s) { (new Function(s)).call(e); }
+			},
+			onblur: function () { },
+			onfocus: function () { },
+			onkeyup: function () { },
+			onkeypress: function () { }
+		},
+		num: { valid_integer: function () { return true; }, valid_decimal: function () { return true; } },
+		date: { valid_date: function () { return true; } },
+		csv: { validForm: function () { return true; } },
+		msg: { show: showMessages },
+		grid: { draw: drawGrid },
+		popup: {
+			/* Opens a prompt page; what it returns goes into the output controls, in order. */
+			openPrompt: function (url, outputs) {
+				promptOutputs = outputs;
+				window.open(url, 'gxprompt', 'width=500,height=500');
+			},
+			setReturn: function (values) {
+				for (var i = 0; promptOutputs && i < promptOutputs.length && i < values.length; i++) {
+					var c = promptOutputs[i].Ctrl || el(promptOutputs[i].id);
+					c.value = values[i];
+					c.dispatchEvent(new Event('change'));
+					c.dispatchEvent(new Event('blur'));
+				}
+			},
+			/* Called in the prompt: hands the chosen values back to the page that opened it. */
+			gxReturn: function (values) {
+				if (window.opener && window.opener.gx) { window.opener.gx.popup.setReturn(values); }
+				window.close();
+			}
+		},
+		ajax: {
+			/* GET <page>?p1,p2,... marked as an Ajax request; the answer is JSON. */
+			call: function (pars, done) {
+				var q = new XMLHttpRequest();
+				q.open('GET', location.pathname + '?' + pars.map(function (v) { return encodeURIComponent(v); }).join(','));
+				q.setRequestHeader('GxAjaxRequest', '1');
+				q.onload = function () { if (q.status === 200) { done(JSON.parse(q.responseText)); } };
+				q.send();
+			}
+		}
+	};
+
+	document.addEventListener('DOMContentLoaded', function () {
+		var data = document.querySelectorAll('input[type=hidden][name$="ContainerData"]');
+		for (var i = 0; i < data.length; i++) { drawGrid(data[i].name.replace(/ContainerData$/, '')); }
+		var msgs = field('GX_MSGLIST');
+		if (msgs && msgs.value) { showMessages(JSON.parse(msgs.value)); }
+		document.body.style.opacity = 1;
+	});
+	return api;
+})();
