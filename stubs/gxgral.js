@@ -17,7 +17,8 @@ var gx = (function () {
 	function cellHtml(c) {
 		var p = c.Props;
 		if (c.Type === 'edit') {
-			return '<input type="text" id="' + esc(p[0]) + '" name="' + esc(p[0]) + '" value="' + esc(p[2]) +
+			/* the value shown is the formatted one; a character field has only its value */
+			return '<input type="text" id="' + esc(p[0]) + '" name="' + esc(p[0]) + '" value="' + esc(p[2] === '' ? p[1] : p[2]) +
 				'" size="' + p[23] + '" class="' + esc(p[11]) + '" style="text-align:' + esc(p[p.length - 1]) + '"' +
 				(p[15] == 0 ? ' readonly="readonly"' : '') + ' ' + p[3] + '/>';
 		}
@@ -58,6 +59,9 @@ var gx = (function () {
 			var flag = r.querySelector('input[type=hidden][name^="nRcdDeleted_"]');
 			if (flag) {
 				flag.value = flag.value === '1' ? '0' : '1';
+				/* a deleted row is a changed row: its inputs' gxoch1 sets the row-modified flags */
+				var edit = r.querySelector('input[gxoch1]');
+				if (edit) { gx.evt.onchange(edit); }
 				r.className = r.className.replace(/ gxDeleted/, '') + (flag.value === '1' ? ' gxDeleted' : '');
 			}
 		};

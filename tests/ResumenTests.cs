@@ -13,12 +13,137 @@ namespace Tests
 			Page p = Page.Open();
 			Assert.Equal("INS", p.Mode);
 			foreach ( string label in new[] {"Empresa Id", "RUC emisor", "Fecha resumen", "Sec envío", "Confirmar", "Cancelar", "Eliminar"} )
-				Assert.Contains(label, System.Web.HttpUtility.HtmlDecode(p.Html));
+				Assert.Contains(label, System.Net.WebUtility.HtmlDecode(p.Html));
 			Assert.Equal("2", p["nRC_Grid1"]);
 			Assert.NotNull(p["REPTPOCMP_0002"]);
 			Assert.NotNull(p["REPFECHA_00010002"]);
 			Assert.NotNull(p["RDUSERIE_00020001"]);
 			Assert.NotNull(p["RDANRODESDE_00010002"]);
+		}
+
+		static Page FillNew( long ruc )
+		{
+			Page p = Page.Open();
+			p.Set("EMPRESAID", "1").Set("REPRUCEMISOR", ruc.ToString()).Set("REPFECHARESUMEN", "18/12/26").Set("REPSECENVIO", "1")
+				.Set("REPIDEMISOR", "5").Set("REPFECHAFIRMA", "18/12/26 10:30").Set("REPCANTIDADCOMPROBANTES", "3");
+			foreach ( string r in new[] {"0001", "0002"} )
+			{
+				p.Set("REPTPOCMP_" + r, r == "0001" ? "101" : "111").Set("REPCANTDOCSEMI_" + r, "7");
+				p.Set("REPFECHA_0001" + r, "17/12/26").Set("REPCODSUC_0001" + r, "1").Set("REPTOTMNTNOGRV_0001" + r, "100,50");
+				p.Set("RDUSERIE_0001" + r, "A").Set("RDUNRODESDE_0001" + r, "1").Set("RDUNROHASTA_0001" + r, "10");
+				p.Set("RDASERIE_0001" + r, "B").Set("RDANRODESDE_0001" + r, "3").Set("RDANROHASTA_0001" + r, "4");
+			}
+			return p;
+		}
+
+		[Fact]
+		public void InsertSavesTheSummaryWithItsRowsAndShowsItInUpdateMode( )
+		{
+			const long ruc = 900000000001;
+			Db.Clean(ruc);
+			Page p = FillNew(ruc).Post("EENTER.");
+			Assert.Contains(": Los datos han sido agregados.", p.Messages);
+			Assert.Equal("UPD", p.Mode);
+			Assert.Equal(1, Db.Count("Resumen WHERE RepRUCEmisor = " + ruc));
+			Assert.Equal(2, Db.Count("ResumenTipoComp WHERE RepRUCEmisor = " + ruc));
+			Assert.Equal(2, Db.Count("ResumenTipoCompMontos WHERE RepRUCEmisor = " + ruc + " AND RepTotMntNoGrv = 100.50"));
+			Assert.Equal(2, Db.Count("ResumenTipoCompRangoUtil WHERE RepRUCEmisor = " + ruc));
+			Assert.Equal(2, Db.Count("ResumenTipoCompRangoAnul WHERE RepRUCEmisor = " + ruc));
+			Assert.Equal("111", p["REPTPOCMP_0002"]);
+			Assert.Equal("100,50", p["REPTOTMNTNOGRV_00010002"]);
+			Db.Clean(ruc);
+		}
+
+		[Fact]
+		public void TypingAStoredKeyAndConfirmingLoadsItsRows( )
+		{
+			const long ruc = 900000000002;
+			Db.Clean(ruc);
+			FillNew(ruc).Post("EENTER.");
+			Page p = Page.Open().Set("EMPRESAID", "1").Set("REPRUCEMISOR", ruc.ToString()).Set("REPFECHARESUMEN", "18/12/26").Set("REPSECENVIO", "1").Post("EENTER.");
+			Assert.Equal("UPD", p.Mode);
+			Assert.Equal("5", p["REPIDEMISOR"]);
+			Assert.Equal("111", p["REPTPOCMP_0002"]);
+			Assert.Equal("A", p["RDUSERIE_00010001"]);
+			Assert.Equal(1, Db.Count("Resumen WHERE RepRUCEmisor = " + ruc));
+			Db.Clean(ruc);
+		}
+
+		[Fact]
+		public void UpdateChangesHeaderAndRowsAndASecondChangeSavesToo( )
+		{
+			const long ruc = 900000000003;
+			Db.Clean(ruc);
+			Page p = FillNew(ruc).Post("EENTER.");
+			p.Set("REPIDEMISOR", "6").Set("REPTOTMNTNOGRV_00010001", "200,25");
+			p.Set("REPFECHA_00030001", "16/12/26").Set("REPCODSUC_00030001", "2");
+			p.DeleteRow("00010002", 16);
+			p = p.Post("EENTER.");
+			Assert.Contains(": Los datos han sido modificados.", p.Messages);
+			Assert.Equal(6L, Db.Scalar("SELECT RepIdEmisor FROM Resumen WHERE RepRUCEmisor = " + ruc));
+			Assert.Equal(200.25m, Db.Scalar("SELECT RepTotMntNoGrv FROM ResumenTipoCompMontos WHERE RepRUCEmisor = " + ruc + " AND RepTpoCmp = 101 AND RepCodSuc = 1"));
+			Assert.Equal(2, Db.Count("ResumenTipoCompMontos WHERE RepRUCEmisor = " + ruc + " AND RepTpoCmp = 101"));
+			Assert.Equal(0, Db.Count("ResumenTipoCompRangoUtil WHERE RepRUCEmisor = " + ruc + " AND RepTpoCmp = 111"));
+			p = p.Set("REPCANTIDADCOMPROBANTES", "9").Set("REPCANTDOCSEMI_0002", "8").Post("EENTER.");
+			Assert.Contains(": Los datos han sido modificados.", p.Messages);
+			Assert.Equal(9L, Db.Scalar("SELECT RepCantidadComprobantes FROM Resumen WHERE RepRUCEmisor = " + ruc));
+			Assert.Equal(8L, Db.Scalar("SELECT RepCantDocsEmi FROM ResumenTipoComp WHERE RepRUCEmisor = " + ruc + " AND RepTpoCmp = 111"));
+			Db.Clean(ruc);
+		}
+
+		[Fact]
+		public void DeletingAReceiptTypeRowDeletesItsNestedRows( )
+		{
+			const long ruc = 900000000004;
+			Db.Clean(ruc);
+			Page p = FillNew(ruc).Post("EENTER.").DeleteRow("0002", 14).Post("EENTER.");
+			Assert.Equal(1, Db.Count("ResumenTipoComp WHERE RepRUCEmisor = " + ruc));
+			foreach ( string t in new[] {"ResumenTipoCompMontos", "ResumenTipoCompRangoUtil", "ResumenTipoCompRangoAnul"} )
+				Assert.Equal(0, Db.Count(t + " WHERE RepRUCEmisor = " + ruc + " AND RepTpoCmp = 111"));
+			Db.Clean(ruc);
+		}
+
+		[Fact]
+		public void DeletingASummaryIsRefusedWhileItHasRowsThenShowsTheNext( )
+		{
+			const long ruc = 900000000005;
+			Db.Clean(ruc);
+			Page p = FillNew(ruc).Post("EENTER.").Post("EDELETE.");
+			Assert.Contains(": No se puede eliminar: existen registros de Tipo Comp que lo referencian", p.Messages);
+			Assert.Equal(1, Db.Count("Resumen WHERE RepRUCEmisor = " + ruc));
+			p = p.DeleteRow("0001", 14).DeleteRow("0002", 14).Post("EENTER.").Post("EDELETE.");
+			Assert.Contains(": Los datos han sido eliminados.", p.Messages);
+			Assert.Equal(0, Db.Count("Resumen WHERE RepRUCEmisor = " + ruc));
+			Assert.NotEqual(ruc.ToString(), p["REPRUCEMISOR"]);
+			Db.Clean(ruc);
+		}
+
+		[Fact]
+		public void ErrorsLeaveTheDatabaseAndTheInputAndShowTheMessageAtTheField( )
+		{
+			const long ruc = 900000000006;
+			Db.Clean(ruc);
+			Page p = FillNew(ruc).Set("EMPRESAID", "99").Post("EENTER.");
+			Assert.Contains("EMPRESAID: No existe 'Empresa'.", p.Messages);
+			Assert.Equal("100,50", p["REPTOTMNTNOGRV_00010002"]);
+			p = FillNew(ruc).Set("REPCODSUC_00010002", "abc").Post("EENTER.");
+			Assert.Contains("REPCODSUC: Valor numérico no válido", p.Messages);
+			p = FillNew(ruc).Set("REPFECHA_00010002", "01/05/1700").Post("EENTER.");
+			Assert.Contains("REPFECHA: Campo B-10-Fecha de comprobante fuera de rango", p.Messages);
+			Assert.Equal("INS", p.Mode);
+			Assert.Equal(0, Db.Count("Resumen WHERE RepRUCEmisor = " + ruc));
+			Assert.Equal(0, Db.Count("ResumenTipoComp WHERE RepRUCEmisor = " + ruc));
+			p = FillNew(ruc).Post("EENTER.");
+			p = p.Set("REPTPOCMP_0003", "101").Set("REPCANTDOCSEMI_0003", "1").Post("EENTER.");
+			Assert.Contains("REPTPOCMP: Ya existe un registro con esa clave", p.Messages);
+			Assert.Equal(2, Db.Count("ResumenTipoComp WHERE RepRUCEmisor = " + ruc));
+			Db.Scalar("UPDATE ResumenTipoComp SET RepCantDocsEmi = 70 WHERE RepRUCEmisor = " + ruc + " AND RepTpoCmp = 101");
+			p = Page.Open().Set("EMPRESAID", "1").Set("REPRUCEMISOR", ruc.ToString()).Set("REPFECHARESUMEN", "18/12/26").Set("REPSECENVIO", "1").Post("EENTER.");
+			Db.Scalar("UPDATE ResumenTipoComp SET RepCantDocsEmi = 71 WHERE RepRUCEmisor = " + ruc + " AND RepTpoCmp = 101");
+			p = p.Set("REPCANTDOCSEMI_0001", "72").Post("EENTER.");
+			Assert.Contains(": ResumenTipoComp fue modificado por otro usuario desde que se leyó", p.Messages);
+			Assert.Equal(71L, Db.Scalar("SELECT RepCantDocsEmi FROM ResumenTipoComp WHERE RepRUCEmisor = " + ruc + " AND RepTpoCmp = 101"));
+			Db.Clean(ruc);
 		}
 	}
 }

@@ -8,8 +8,8 @@ using System.Configuration;
 using System.Linq;
 using System.Net.Http;
 using System.Text.RegularExpressions;
-using System.Web;
-using System.Web.Script.Serialization;
+using System.Net;
+using Newtonsoft.Json.Linq;
 using Npgsql;
 
 namespace Tests
@@ -18,7 +18,6 @@ namespace Tests
 	{
 		public static readonly string Url = ConfigurationManager.AppSettings["SiteUrl"] + "resumen_bc.aspx";
 		static readonly HttpClient http = new HttpClient();
-		static readonly JavaScriptSerializer json = new JavaScriptSerializer { MaxJsonLength = int.MaxValue };
 		public readonly string Html;
 		public readonly Dictionary<string, string> Fields = new Dictionary<string, string>();
 		readonly Dictionary<string, string> onChange = new Dictionary<string, string>();
@@ -32,34 +31,34 @@ namespace Tests
 				if ( name != null && Attr(m.Value, "type") != "button" )
 					Fields[name] = Attr(m.Value, "value") ?? "";
 			}
-			AddGrid((Dictionary<string, object>)json.DeserializeObject(Fields["Grid1ContainerData"]));
+			AddGrid(JObject.Parse(Fields["Grid1ContainerData"]));
 		}
 
 		static string Attr( string tag, string name )
 		{
 			Match m = Regex.Match(tag, "\\s" + name + "=\"([^\"]*)\"");
-			return m.Success ? HttpUtility.HtmlDecode(m.Groups[1].Value) : null;
+			return m.Success ? WebUtility.HtmlDecode(m.Groups[1].Value) : null;
 		}
 
-		void AddGrid( Dictionary<string, object> grid )
+		void AddGrid( JToken grid )
 		{
-			foreach ( Dictionary<string, object> row in (object[])grid["Rows"] )
+			foreach ( JToken row in grid["Rows"] )
 			{
-				foreach ( Dictionary<string, object> cell in (object[])row["Cells"] )
+				foreach ( JToken cell in row["Cells"] )
 				{
-					object[] p = (object[])cell["Props"];
+					JToken p = cell["Props"];
 					if ( (string)cell["Type"] == "edit" )
 					{
-						Fields[(string)p[0]] = (string)p[2];
+						Fields[(string)p[0]] = (string)p[2] == "" ? (string)p[1] : (string)p[2];
 						string och = Attr(" " + (string)p[3], "gxoch1");
 						if ( och != null )
 							onChange[(string)p[0]] = och;
 					}
 				}
-				foreach ( KeyValuePair<string, object> h in (Dictionary<string, object>)row["Hidden"] )
-					Fields[h.Key] = Convert.ToString(h.Value);
-				foreach ( object g in ((Dictionary<string, object>)row["Grids"]).Values )
-					AddGrid((Dictionary<string, object>)g);
+				foreach ( JProperty h in row["Hidden"] )
+					Fields[h.Name] = (string)h.Value;
+				foreach ( JProperty g in row["Grids"] )
+					AddGrid(g.Value);
 			}
 		}
 
@@ -77,8 +76,7 @@ namespace Tests
 		public List<string> Messages
 		{
 			get {
-				return ((object[])json.DeserializeObject(this["GX_MSGLIST"])).Cast<Dictionary<string, object>>()
-					.Select(m => m["att"] + ": " + m["text"]).ToList();
+				return JArray.Parse(this["GX_MSGLIST"]).Select(m => m["att"] + ": " + m["text"]).ToList();
 			}
 		}
 
@@ -94,11 +92,13 @@ namespace Tests
 			return this;
 		}
 
-		/// <summary>Marks a grid row deleted: its row suffix and level, e.g. ("0002", 14).</summary>
+		/// <summary>Marks a grid row deleted, a change of the row as in the browser: its row suffix
+		/// and level, e.g. ("0002", 14).</summary>
 		public Page DeleteRow( string suffix, int level )
 		{
 			Fields["nRcdDeleted_" + level + "_" + suffix] = "1";
-			return this;
+			string edit = onChange.Keys.First(k => onChange[k].Contains("nIsMod_" + level + "_" + suffix + "'"));
+			return Set(edit, Fields[edit]);
 		}
 
 		static void Assert( bool ok, string what )
@@ -116,27 +116,31 @@ namespace Tests
 		public Page Post( string evt )
 		{
 			Fields["_EventName"] = evt;
-			HttpResponseMessage r = http.PostAsync(Url, new FormUrlEncodedContent(Fields)).Result;
+			string form = string.Join("&", Fields.Select(f => WebUtility.UrlEncode(f.Key) + "=" + WebUtility.UrlEncode(f.Value)));
+			HttpResponseMessage r = http.PostAsync(Url, new StringContent(form, System.Text.Encoding.UTF8, "application/x-www-form-urlencoded")).Result;
 			string body = r.Content.ReadAsStringAsync().Result;
 			Assert(r.IsSuccessStatusCode, body);
 			return new Page(body);
 		}
 
 		/// <summary>An Ajax call of the page: the query parameters after "?", the answer's JSON.</summary>
-		public static object Ajax( params string[] pars )
+		public static JArray Ajax( params string[] pars )
 		{
-			HttpRequestMessage q = new HttpRequestMessage(HttpMethod.Get, Url + "?" + string.Join(",", pars.Select(HttpUtility.UrlEncode)));
+			HttpRequestMessage q = new HttpRequestMessage(HttpMethod.Get, Url + "?" + string.Join(",", pars.Select(WebUtility.UrlEncode)));
 			q.Headers.Add("GxAjaxRequest", "1");
 			HttpResponseMessage r = http.SendAsync(q).Result;
 			string body = r.Content.ReadAsStringAsync().Result;
 			Assert(r.IsSuccessStatusCode, body);
-			return json.DeserializeObject(body);
+			return JArray.Parse(body);
 		}
 	}
 
 	public static class Db
 	{
-		static readonly string cs = ConfigurationManager.ConnectionStrings["Default"].ConnectionString;
+		static string cs
+		{
+			get { return ConfigurationManager.ConnectionStrings["Default"].ConnectionString; }
+		}
 
 		public static object Scalar( string sql )
 		{
