@@ -1,6 +1,7 @@
 // Tests of the Resumen_BC form over HTTP against the site that ./test.sh starts, with the
 // database checked after each job.
 using System.Linq;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace Tests
@@ -143,6 +144,88 @@ namespace Tests
 			p = p.Set("REPCANTDOCSEMI_0001", "72").Post("EENTER.");
 			Assert.Contains(": ResumenTipoComp fue modificado por otro usuario desde que se leyó", p.Messages);
 			Assert.Equal(71L, Db.Scalar("SELECT RepCantDocsEmi FROM ResumenTipoComp WHERE RepRUCEmisor = " + ruc + " AND RepTpoCmp = 101"));
+			Db.Clean(ruc);
+		}
+
+		static void Header( long ruc, int empresa )
+		{
+			Page.Open().Set("EMPRESAID", empresa.ToString()).Set("REPRUCEMISOR", ruc.ToString()).Set("REPFECHARESUMEN", "01/12/26").Set("REPSECENVIO", "2").Post("EENTER.");
+		}
+
+		[Fact]
+		public void ToolbarWalksTheSummariesInKeyOrderAndKeepsTheOneShownAtTheEnds( )
+		{
+			long[] rucs = {900000000011, 900000000012, 900000000013};
+			foreach ( long r in rucs )
+			{
+				Db.Clean(r);
+				Header(r, 3);
+			}
+			Page p = Page.Open().Post("ELAST.");
+			Assert.Equal("UPD", p.Mode);
+			Assert.Equal("900000000013", p["REPRUCEMISOR"]);
+			p = p.Post("EPREVIOUS.");
+			Assert.Equal("900000000012", p["REPRUCEMISOR"]);
+			p = p.Post("ENEXT.").Post("ENEXT.");
+			Assert.Equal("900000000013", p["REPRUCEMISOR"]);
+			Assert.Contains(": No hay registros siguientes", p.Messages);
+			p = p.Post("EFIRST.");
+			string first = p["REPRUCEMISOR"];
+			p = p.Post("EPREVIOUS.");
+			Assert.Equal(first, p["REPRUCEMISOR"]);
+			Assert.Contains(": No hay registros anteriores", p.Messages);
+			foreach ( long r in rucs )
+				Db.Clean(r);
+		}
+
+		[Fact]
+		public void CancelLeavesNothingSavedAndShowsAnEmptyInsertForm( )
+		{
+			const long ruc = 900000000014;
+			Db.Clean(ruc);
+			Page p = FillNew(ruc).Post("EENTER.").Set("REPIDEMISOR", "77").Set("REPCANTDOCSEMI_0001", "77").Post("ECANCEL.");
+			Assert.Equal("INS", p.Mode);
+			Assert.Equal("0", p["REPRUCEMISOR"]);
+			Assert.Equal("0", p["REPTPOCMP_0001"]);
+			Assert.Equal(5L, Db.Scalar("SELECT RepIdEmisor FROM Resumen WHERE RepRUCEmisor = " + ruc));
+			Assert.Equal(7L, Db.Scalar("SELECT RepCantDocsEmi FROM ResumenTipoComp WHERE RepRUCEmisor = " + ruc + " AND RepTpoCmp = 101"));
+			Db.Clean(ruc);
+		}
+
+		[Fact]
+		public void AjaxValidationsAnswerTheCompanyCheckAndTheStoredSummary( )
+		{
+			const long ruc = 900000000015;
+			Db.Clean(ruc);
+			Assert.Contains("No existe 'Empresa'.", (string)Page.Ajax("gxajaxExecAct_Valid_Empresaid", "99").Last);
+			Assert.Equal("[]", (string)Page.Ajax("gxajaxExecAct_Valid_Empresaid", "1").Last);
+			FillNew(ruc).Post("EENTER.");
+			JToken a = Page.Ajax("gxajaxExecAct_Valid_Repsecenvio", "1", ruc.ToString(), "18/12/26", "1", "0", "", "0");
+			Assert.Equal("5", (string)a[0]);
+			Assert.Equal("UPD", (string)a[3]);
+			Assert.Equal(ruc.ToString(), (string)a[5]);
+			Assert.Equal("111", (string)a[11]["Rows"][1]["Cells"][1]["Props"][1]);
+			Assert.Equal("1", (string)a[12]);
+			a = Page.Ajax("gxajaxExecAct_Valid_Repsecenvio", "1", ruc.ToString(), "18/12/26", "2", "5", "", "0");
+			Assert.Equal("INS", (string)a[3]);
+			Assert.Equal("0", (string)a[12]);
+			Db.Clean(ruc);
+		}
+
+		[Fact]
+		public void RowsAddedThroughNewRowSaveWithConfirm( )
+		{
+			const long ruc = 900000000016;
+			Db.Clean(ruc);
+			Page p = FillNew(ruc).NewRow("Grid1", "").NewRow("Gridresumen_bc_tipocomp_montos", "0001").NewRow("Gridresumen_bc_tipocomp_rangoanul", "0003");
+			p.Set("REPTPOCMP_0003", "121").Set("RDASERIE_00010003", "C").Set("RDANRODESDE_00010003", "1");
+			p.Set("RDASERIE_00030003", "D").Set("RDANRODESDE_00030003", "5");
+			p.Set("REPFECHA_00030001", "15/12/26").Set("REPCODSUC_00030001", "3");
+			p = p.Post("EENTER.");
+			Assert.Equal("UPD", p.Mode);
+			Assert.Equal(3, Db.Count("ResumenTipoComp WHERE RepRUCEmisor = " + ruc));
+			Assert.Equal(2, Db.Count("ResumenTipoCompMontos WHERE RepRUCEmisor = " + ruc + " AND RepTpoCmp = 101"));
+			Assert.Equal(2, Db.Count("ResumenTipoCompRangoAnul WHERE RepRUCEmisor = " + ruc + " AND RepTpoCmp = 121"));
 			Db.Clean(ruc);
 		}
 	}

@@ -62,6 +62,17 @@ namespace Tests
 			}
 		}
 
+		/// <summary>Asks for the next row of a grid ("Grid1", "Gridresumen_bc_tipocomp_montos", ...)
+		/// under a parent row suffix ("" for Grid1) and adds it to the form, as "new row" does.</summary>
+		public Page NewRow( string grid, string parent )
+		{
+			string count = "nRC_" + grid + (parent == "" ? "" : "_" + parent);
+			int idx = int.Parse(Fields[count]) + 1;
+			AddGrid(Ajax("gxajaxNewRow_" + grid, idx.ToString(), idx.ToString(), idx.ToString("0000") + parent, parent));
+			Fields[count] = idx.ToString();
+			return this;
+		}
+
 		public string this[string name]
 		{
 			get { return Fields.ContainsKey(name) ? Fields[name] : null; }
@@ -124,14 +135,14 @@ namespace Tests
 		}
 
 		/// <summary>An Ajax call of the page: the query parameters after "?", the answer's JSON.</summary>
-		public static JArray Ajax( params string[] pars )
+		public static JToken Ajax( params string[] pars )
 		{
 			HttpRequestMessage q = new HttpRequestMessage(HttpMethod.Get, Url + "?" + string.Join(",", pars.Select(WebUtility.UrlEncode)));
 			q.Headers.Add("GxAjaxRequest", "1");
 			HttpResponseMessage r = http.SendAsync(q).Result;
 			string body = r.Content.ReadAsStringAsync().Result;
 			Assert(r.IsSuccessStatusCode, body);
-			return JArray.Parse(body);
+			return JToken.Parse(body);
 		}
 	}
 
