@@ -228,5 +228,14 @@ namespace Tests
 			Assert.Equal(2, Db.Count("ResumenTipoCompRangoAnul WHERE RepRUCEmisor = " + ruc + " AND RepTpoCmp = 121"));
 			Db.Clean(ruc);
 		}
+
+		[Fact]
+		public void CompanyPromptListsTheStoredCompaniesEachReturningItsId( )
+		{
+			string html = Page.Get("gx00r0.aspx");
+			foreach ( long id in new[] {1L, 2L, 3L} )
+				Assert.Contains("gx.popup.gxReturn([&#39;" + id + "&#39;]);", html);
+			Assert.Equal(Db.Count("Empresa"), html.Split(new[] {"gx.popup.gxReturn("}, System.StringSplitOptions.None).Length - 1);
+		}
 	}
 }

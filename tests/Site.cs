@@ -118,6 +118,12 @@ namespace Tests
 				throw new InvalidOperationException(what);
 		}
 
+		/// <summary>Another page of the site, by its name.</summary>
+		public static string Get( string page )
+		{
+			return http.GetStringAsync(ConfigurationManager.AppSettings["SiteUrl"] + page).Result;
+		}
+
 		public static Page Open( )
 		{
 			return new Page(http.GetStringAsync(Url).Result);
