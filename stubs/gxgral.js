@@ -56,13 +56,14 @@ var gx = (function () {
 		hid.innerHTML = hiddenHtml(row.Hidden);
 		(free ? r : r.cells[r.cells.length - 1]).appendChild(hid);
 		r.querySelector('.gxDeleteRow').onclick = function () {
-			var flag = r.querySelector('input[type=hidden][name^="nRcdDeleted_"]');
+			var flag = hid.querySelector('input[type=hidden][name^="nRcdDeleted_"]');
 			if (flag) {
 				flag.value = flag.value === '1' ? '0' : '1';
 				/* a deleted row is a changed row: its inputs' gxoch1 sets the row-modified flags */
 				var edit = r.querySelector('input[gxoch1]');
 				if (edit) { gx.evt.onchange(edit); }
-				r.className = r.className.replace(/ gxDeleted/, '') + (flag.value === '1' ? ' gxDeleted' : '');
+				r.style.opacity = flag.value === '1' ? 0.4 : 1;
+				this.value = flag.value === '1' ? 'Restaurar fila' : 'Eliminar fila';
 			}
 		};
 		for (var name in row.Grids) {
