@@ -284,7 +284,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Confirm: the key of another stored summary brings that summary up; otherwise the form is
+      /// Confirm: a stored key typed in insert mode, or another key typed over a shown summary,
+      /// brings that key up (update mode when stored, insert mode when not); otherwise the form is
       /// checked and then inserted or updated. The grid rows of a failed save are drawn again as
       /// posted (nKeyPressed = 1).
       /// </summary>
@@ -296,15 +297,13 @@ namespace GeneXus.Programs {
             return  ;
          }
          GetKey0213( ) ;
-         if ( ( RcdFound13 == 1 ) && ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) || ( A1EmpresaId != Z1EmpresaId ) || ( A111RepRUCEmisor != Z111RepRUCEmisor ) || ( A112RepFechaResumen != Z112RepFechaResumen ) || ( A113RepSecEnvio != Z113RepSecEnvio ) ) )
+         if ( ( ( RcdFound13 == 1 ) && ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) ) || ( ( StringUtil.StrCmp(Gx_mode, "INS") != 0 ) && ( ( A1EmpresaId != Z1EmpresaId ) || ( A111RepRUCEmisor != Z111RepRUCEmisor ) || ( A112RepFechaResumen != Z112RepFechaResumen ) || ( A113RepSecEnvio != Z113RepSecEnvio ) ) ) )
          {
             nKeyPressed = 0;
             AfterKeyLoadScreen( ) ;
          }
          else
          {
-            Gx_mode = ((RcdFound13==0) ? "INS" : "UPD");
-            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
             CONFIRM_020( ) ;
             if ( AnyError == 0 )
             {

@@ -2,10 +2,8 @@
 // against the database of the "Default" connection string, with src/schema.sql applied. Each test
 // stores its own invoice (company 2, FECabId 900001) and deletes it afterwards.
 using System;
-using System.Configuration;
 using GeneXus.Application;
 using GeneXus.Programs;
-using Npgsql;
 using Xunit;
 
 namespace Tests
@@ -19,8 +17,8 @@ namespace Tests
 
 		public FacturaElectronicaTests( )
 		{
-			Sql("DELETE FROM FacturaElectronica WHERE FECabId IN (900001, 900002)");
-			Sql("INSERT INTO FacturaElectronica (EmpresaId, FEFechaAlta, FECabId, FEIDDocTipoCFE, FEIDDocSerie, FEIDDocNro,"
+			Db.Scalar("DELETE FROM FacturaElectronica WHERE FECabId IN (900001, 900002)");
+			Db.Scalar("INSERT INTO FacturaElectronica (EmpresaId, FEFechaAlta, FECabId, FEIDDocTipoCFE, FEIDDocSerie, FEIDDocNro,"
 				+ " FERECRznSocRecep, FETOTMntTotal, FECabTmstFirma, FECabAptaResumen, FEQRImage, FEQRImageName, FEQRImageType)"
 				+ " VALUES (2, '2026-12-01', 900001, 111, 'B', 4321, 'Cliente SA', 1234.56, '2026-12-01 10:30:00', true,"
 				+ " '\\x010203'::bytea, 'qr.png', 'image/png')");
@@ -30,17 +28,7 @@ namespace Tests
 		public void Dispose( )
 		{
 			context.CloseConnections();
-			Sql("DELETE FROM FacturaElectronica WHERE FECabId IN (900001, 900002)");
-		}
-
-		static void Sql( string sql )
-		{
-			using ( NpgsqlConnection cn = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["Default"].ConnectionString) )
-			{
-				cn.Open();
-				using ( NpgsqlCommand cmd = new NpgsqlCommand(sql, cn) )
-					cmd.ExecuteNonQuery();
-			}
+			Db.Scalar("DELETE FROM FacturaElectronica WHERE FECabId IN (900001, 900002)");
 		}
 
 		[Fact]

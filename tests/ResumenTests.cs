@@ -45,18 +45,18 @@ namespace Tests
 			Page p = FillNew(ruc).Post("EENTER.");
 			Assert.Contains(": Los datos han sido agregados.", p.Messages);
 			Assert.Equal("UPD", p.Mode);
-			Assert.Equal(1, Db.Count("Resumen WHERE RepRUCEmisor = " + ruc));
-			Assert.Equal(2, Db.Count("ResumenTipoComp WHERE RepRUCEmisor = " + ruc));
-			Assert.Equal(2, Db.Count("ResumenTipoCompMontos WHERE RepRUCEmisor = " + ruc + " AND RepTotMntNoGrv = 100.50"));
-			Assert.Equal(2, Db.Count("ResumenTipoCompRangoUtil WHERE RepRUCEmisor = " + ruc));
-			Assert.Equal(2, Db.Count("ResumenTipoCompRangoAnul WHERE RepRUCEmisor = " + ruc));
+			Assert.Equal(1, Db.Count("Resumen WHERE RepRUCEmisor = @p0", ruc));
+			Assert.Equal(2, Db.Count("ResumenTipoComp WHERE RepRUCEmisor = @p0", ruc));
+			Assert.Equal(2, Db.Count("ResumenTipoCompMontos WHERE RepRUCEmisor = @p0 AND RepTotMntNoGrv = 100.50", ruc));
+			Assert.Equal(2, Db.Count("ResumenTipoCompRangoUtil WHERE RepRUCEmisor = @p0", ruc));
+			Assert.Equal(2, Db.Count("ResumenTipoCompRangoAnul WHERE RepRUCEmisor = @p0", ruc));
 			Assert.Equal("111", p["REPTPOCMP_0002"]);
 			Assert.Equal("100,50", p["REPTOTMNTNOGRV_00010002"]);
 			Db.Clean(ruc);
 		}
 
 		[Fact]
-		public void TypingAStoredKeyAndConfirmingLoadsItsRows( )
+		public void TypingAKeyAndConfirmingLoadsItsRowsOrAnInsertForm( )
 		{
 			const long ruc = 900000000002;
 			Db.Clean(ruc);
@@ -66,7 +66,10 @@ namespace Tests
 			Assert.Equal("5", p["REPIDEMISOR"]);
 			Assert.Equal("111", p["REPTPOCMP_0002"]);
 			Assert.Equal("A", p["RDUSERIE_00010001"]);
-			Assert.Equal(1, Db.Count("Resumen WHERE RepRUCEmisor = " + ruc));
+			p = p.Set("REPSECENVIO", "9").Post("EENTER.");
+			Assert.Equal("INS", p.Mode);
+			Assert.Equal("0", p["REPTPOCMP_0001"]);
+			Assert.Equal(1, Db.Count("Resumen WHERE RepRUCEmisor = @p0", ruc));
 			Db.Clean(ruc);
 		}
 
@@ -81,14 +84,14 @@ namespace Tests
 			p.DeleteRow("00010002", 16);
 			p = p.Post("EENTER.");
 			Assert.Contains(": Los datos han sido modificados.", p.Messages);
-			Assert.Equal(6L, Db.Scalar("SELECT RepIdEmisor FROM Resumen WHERE RepRUCEmisor = " + ruc));
-			Assert.Equal(200.25m, Db.Scalar("SELECT RepTotMntNoGrv FROM ResumenTipoCompMontos WHERE RepRUCEmisor = " + ruc + " AND RepTpoCmp = 101 AND RepCodSuc = 1"));
-			Assert.Equal(2, Db.Count("ResumenTipoCompMontos WHERE RepRUCEmisor = " + ruc + " AND RepTpoCmp = 101"));
-			Assert.Equal(0, Db.Count("ResumenTipoCompRangoUtil WHERE RepRUCEmisor = " + ruc + " AND RepTpoCmp = 111"));
+			Assert.Equal(6L, Db.Scalar("SELECT RepIdEmisor FROM Resumen WHERE RepRUCEmisor = @p0", ruc));
+			Assert.Equal(200.25m, Db.Scalar("SELECT RepTotMntNoGrv FROM ResumenTipoCompMontos WHERE RepRUCEmisor = @p0 AND RepTpoCmp = 101 AND RepCodSuc = 1", ruc));
+			Assert.Equal(2, Db.Count("ResumenTipoCompMontos WHERE RepRUCEmisor = @p0 AND RepTpoCmp = 101", ruc));
+			Assert.Equal(0, Db.Count("ResumenTipoCompRangoUtil WHERE RepRUCEmisor = @p0 AND RepTpoCmp = 111", ruc));
 			p = p.Set("REPCANTIDADCOMPROBANTES", "9").Set("REPCANTDOCSEMI_0002", "8").Post("EENTER.");
 			Assert.Contains(": Los datos han sido modificados.", p.Messages);
-			Assert.Equal(9L, Db.Scalar("SELECT RepCantidadComprobantes FROM Resumen WHERE RepRUCEmisor = " + ruc));
-			Assert.Equal(8L, Db.Scalar("SELECT RepCantDocsEmi FROM ResumenTipoComp WHERE RepRUCEmisor = " + ruc + " AND RepTpoCmp = 111"));
+			Assert.Equal(9L, Db.Scalar("SELECT RepCantidadComprobantes FROM Resumen WHERE RepRUCEmisor = @p0", ruc));
+			Assert.Equal(8L, Db.Scalar("SELECT RepCantDocsEmi FROM ResumenTipoComp WHERE RepRUCEmisor = @p0 AND RepTpoCmp = 111", ruc));
 			Db.Clean(ruc);
 		}
 
@@ -98,9 +101,9 @@ namespace Tests
 			const long ruc = 900000000004;
 			Db.Clean(ruc);
 			Page p = FillNew(ruc).Post("EENTER.").DeleteRow("0002", 14).Post("EENTER.");
-			Assert.Equal(1, Db.Count("ResumenTipoComp WHERE RepRUCEmisor = " + ruc));
+			Assert.Equal(1, Db.Count("ResumenTipoComp WHERE RepRUCEmisor = @p0", ruc));
 			foreach ( string t in new[] {"ResumenTipoCompMontos", "ResumenTipoCompRangoUtil", "ResumenTipoCompRangoAnul"} )
-				Assert.Equal(0, Db.Count(t + " WHERE RepRUCEmisor = " + ruc + " AND RepTpoCmp = 111"));
+				Assert.Equal(0, Db.Count(t + " WHERE RepRUCEmisor = @p0 AND RepTpoCmp = 111", ruc));
 			Db.Clean(ruc);
 		}
 
@@ -111,10 +114,10 @@ namespace Tests
 			Db.Clean(ruc);
 			Page p = FillNew(ruc).Post("EENTER.").Post("EDELETE.");
 			Assert.Contains(": No se puede eliminar: existen registros de Tipo Comp que lo referencian", p.Messages);
-			Assert.Equal(1, Db.Count("Resumen WHERE RepRUCEmisor = " + ruc));
+			Assert.Equal(1, Db.Count("Resumen WHERE RepRUCEmisor = @p0", ruc));
 			p = p.DeleteRow("0001", 14).DeleteRow("0002", 14).Post("EENTER.").Post("EDELETE.");
 			Assert.Contains(": Los datos han sido eliminados.", p.Messages);
-			Assert.Equal(0, Db.Count("Resumen WHERE RepRUCEmisor = " + ruc));
+			Assert.Equal(0, Db.Count("Resumen WHERE RepRUCEmisor = @p0", ruc));
 			Assert.NotEqual(ruc.ToString(), p["REPRUCEMISOR"]);
 			Db.Clean(ruc);
 		}
@@ -132,18 +135,18 @@ namespace Tests
 			p = FillNew(ruc).Set("REPFECHA_00010002", "01/05/1700").Post("EENTER.");
 			Assert.Contains("REPFECHA: Campo B-10-Fecha de comprobante fuera de rango", p.Messages);
 			Assert.Equal("INS", p.Mode);
-			Assert.Equal(0, Db.Count("Resumen WHERE RepRUCEmisor = " + ruc));
-			Assert.Equal(0, Db.Count("ResumenTipoComp WHERE RepRUCEmisor = " + ruc));
+			Assert.Equal(0, Db.Count("Resumen WHERE RepRUCEmisor = @p0", ruc));
+			Assert.Equal(0, Db.Count("ResumenTipoComp WHERE RepRUCEmisor = @p0", ruc));
 			p = FillNew(ruc).Post("EENTER.");
 			p = p.Set("REPTPOCMP_0003", "101").Set("REPCANTDOCSEMI_0003", "1").Post("EENTER.");
 			Assert.Contains("REPTPOCMP: Ya existe un registro con esa clave", p.Messages);
-			Assert.Equal(2, Db.Count("ResumenTipoComp WHERE RepRUCEmisor = " + ruc));
-			Db.Scalar("UPDATE ResumenTipoComp SET RepCantDocsEmi = 70 WHERE RepRUCEmisor = " + ruc + " AND RepTpoCmp = 101");
+			Assert.Equal(2, Db.Count("ResumenTipoComp WHERE RepRUCEmisor = @p0", ruc));
+			Db.Scalar("UPDATE ResumenTipoComp SET RepCantDocsEmi = 70 WHERE RepRUCEmisor = @p0 AND RepTpoCmp = 101", ruc);
 			p = Page.Open().Set("EMPRESAID", "1").Set("REPRUCEMISOR", ruc.ToString()).Set("REPFECHARESUMEN", "18/12/26").Set("REPSECENVIO", "1").Post("EENTER.");
-			Db.Scalar("UPDATE ResumenTipoComp SET RepCantDocsEmi = 71 WHERE RepRUCEmisor = " + ruc + " AND RepTpoCmp = 101");
+			Db.Scalar("UPDATE ResumenTipoComp SET RepCantDocsEmi = 71 WHERE RepRUCEmisor = @p0 AND RepTpoCmp = 101", ruc);
 			p = p.Set("REPCANTDOCSEMI_0001", "72").Post("EENTER.");
 			Assert.Contains(": ResumenTipoComp fue modificado por otro usuario desde que se leyó", p.Messages);
-			Assert.Equal(71L, Db.Scalar("SELECT RepCantDocsEmi FROM ResumenTipoComp WHERE RepRUCEmisor = " + ruc + " AND RepTpoCmp = 101"));
+			Assert.Equal(71L, Db.Scalar("SELECT RepCantDocsEmi FROM ResumenTipoComp WHERE RepRUCEmisor = @p0 AND RepTpoCmp = 101", ruc));
 			Db.Clean(ruc);
 		}
 
@@ -187,8 +190,8 @@ namespace Tests
 			Assert.Equal("INS", p.Mode);
 			Assert.Equal("0", p["REPRUCEMISOR"]);
 			Assert.Equal("0", p["REPTPOCMP_0001"]);
-			Assert.Equal(5L, Db.Scalar("SELECT RepIdEmisor FROM Resumen WHERE RepRUCEmisor = " + ruc));
-			Assert.Equal(7L, Db.Scalar("SELECT RepCantDocsEmi FROM ResumenTipoComp WHERE RepRUCEmisor = " + ruc + " AND RepTpoCmp = 101"));
+			Assert.Equal(5L, Db.Scalar("SELECT RepIdEmisor FROM Resumen WHERE RepRUCEmisor = @p0", ruc));
+			Assert.Equal(7L, Db.Scalar("SELECT RepCantDocsEmi FROM ResumenTipoComp WHERE RepRUCEmisor = @p0 AND RepTpoCmp = 101", ruc));
 			Db.Clean(ruc);
 		}
 
@@ -223,9 +226,9 @@ namespace Tests
 			p.Set("REPFECHA_00030001", "15/12/26").Set("REPCODSUC_00030001", "3");
 			p = p.Post("EENTER.");
 			Assert.Equal("UPD", p.Mode);
-			Assert.Equal(3, Db.Count("ResumenTipoComp WHERE RepRUCEmisor = " + ruc));
-			Assert.Equal(2, Db.Count("ResumenTipoCompMontos WHERE RepRUCEmisor = " + ruc + " AND RepTpoCmp = 101"));
-			Assert.Equal(2, Db.Count("ResumenTipoCompRangoAnul WHERE RepRUCEmisor = " + ruc + " AND RepTpoCmp = 121"));
+			Assert.Equal(3, Db.Count("ResumenTipoComp WHERE RepRUCEmisor = @p0", ruc));
+			Assert.Equal(2, Db.Count("ResumenTipoCompMontos WHERE RepRUCEmisor = @p0 AND RepTpoCmp = 101", ruc));
+			Assert.Equal(2, Db.Count("ResumenTipoCompRangoAnul WHERE RepRUCEmisor = @p0 AND RepTpoCmp = 121", ruc));
 			Db.Clean(ruc);
 		}
 

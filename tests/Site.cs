@@ -159,26 +159,31 @@ namespace Tests
 			get { return ConfigurationManager.ConnectionStrings["Default"].ConnectionString; }
 		}
 
-		public static object Scalar( string sql )
+		/// <summary>Runs a statement whose values are the parameters @p0, @p1, ...</summary>
+		public static object Scalar( string sql, params object[] values )
 		{
 			using ( NpgsqlConnection c = new NpgsqlConnection(cs) )
 			{
 				c.Open();
 				using ( NpgsqlCommand cmd = new NpgsqlCommand(sql, c) )
+				{
+					for ( int i = 0; i < values.Length; i++ )
+						cmd.Parameters.AddWithValue("p" + i, values[i]);
 					return cmd.ExecuteScalar();
+				}
 			}
 		}
 
-		public static long Count( string sql )
+		public static long Count( string from, params object[] values )
 		{
-			return Convert.ToInt64(Scalar("SELECT count(*) FROM " + sql));
+			return Convert.ToInt64(Scalar("SELECT count(*) FROM " + from, values));
 		}
 
 		/// <summary>Removes the test summaries (RepRUCEmisor given) with all their rows.</summary>
 		public static void Clean( long ruc )
 		{
 			foreach ( string t in new[] {"ResumenTipoCompMontos", "ResumenTipoCompRangoUtil", "ResumenTipoCompRangoAnul", "ResumenTipoComp", "Resumen"} )
-				Scalar("DELETE FROM " + t + " WHERE RepRUCEmisor = " + ruc);
+				Scalar("DELETE FROM " + t + " WHERE RepRUCEmisor = @p0", ruc);
 		}
 	}
 }
