@@ -67,7 +67,7 @@ namespace GeneXus.Programs {
             A1EmpresaId = H000R2_A1EmpresaId[0];
             sGXsfl_idx = StringUtil.LTrim( StringUtil.NToC( (decimal)(A1EmpresaId), 18, 0, ".", ""));
             context.WriteHtmlText( "<tr><td>") ;
-            GxWebStd.gx_bitmap( context, "vLINKSELECTION_"+sGXsfl_idx, "select.gif", "Seleccionar", "javascript:gx.popup.gxReturn(['"+sGXsfl_idx+"']);", "", "SelectionAttribute", 1, 1);
+            GxWebStd.gx_bitmap( context, "vLINKSELECTION_"+sGXsfl_idx, "select.svg", "Seleccionar", "javascript:gx.popup.gxReturn(['"+sGXsfl_idx+"']);", "", "SelectionAttribute", 1, 1);
             context.WriteHtmlText( "</td><td>") ;
             GxWebStd.gx_label_ctrl( context, "EMPRESAID_"+sGXsfl_idx, sGXsfl_idx, "DescriptionAttribute", 1);
             context.WriteHtmlText( "</td></tr>") ;

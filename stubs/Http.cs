@@ -289,7 +289,7 @@ namespace GeneXus.Http
 		{
 			if ( visible == 0 )
 				return;
-			string img = "<img id=\"" + Attr(ctrlName) + "\" src=\"" + Attr(src) + "\" alt=\"" + Attr(title) + "\" title=\"" + Attr(title) + "\" class=\"" + Attr(className) + (enabled == 0 ? " Disabled" : "") + "\"" + (enabled == 0 ? "" : " " + eventJS) + "/>";
+			string img = "<img id=\"" + Attr(ctrlName) + "\" src=\"" + Attr(src) + "\" alt=\"" + Attr(title) + "\" title=\"" + Attr(title) + "\" class=\"" + Attr(className) + "\"" + (enabled == 0 ? " style=\"opacity:0.4\"" : " " + eventJS) + "/>";
 			context.WriteHtmlText(string.IsNullOrEmpty(link) ? img : "<a href=\"" + Attr(link) + "\">" + img + "</a>");
 		}
 

@@ -200,13 +200,14 @@ var gx = (function () {
 			}
 		},
 		ajax: {
-			/* GET <page>?p1,p2,... marked as an Ajax request; the answer is JSON. */
+			/* GET <page>?p1,p2,... marked as an Ajax request; the answer is JSON. The call waits
+			   for its answer, so that what the user types next is not overwritten by it. */
 			call: function (pars, done) {
 				var q = new XMLHttpRequest();
-				q.open('GET', location.pathname + '?' + pars.map(function (v) { return encodeURIComponent(v); }).join(','));
+				q.open('GET', location.pathname + '?' + pars.map(function (v) { return encodeURIComponent(v); }).join(','), false);
 				q.setRequestHeader('GxAjaxRequest', '1');
-				q.onload = function () { if (q.status === 200) { done(JSON.parse(q.responseText)); } };
 				q.send();
+				if (q.status === 200) { done(JSON.parse(q.responseText)); }
 			}
 		}
 	};
