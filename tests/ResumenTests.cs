@@ -132,6 +132,9 @@ namespace Tests
 			Assert.Equal("100,50", p["REPTOTMNTNOGRV_00010002"]);
 			p = FillNew(ruc).Set("REPCODSUC_00010002", "abc").Post("EENTER.");
 			Assert.Contains("REPCODSUC: Valor numérico no válido", p.Messages);
+			p = FillNew(ruc).Set("REPSECENVIO", "100").Post("EENTER.");
+			Assert.Contains("REPSECENVIO: Valor numérico no válido", p.Messages);
+			Assert.Equal("100,50", p["REPTOTMNTNOGRV_00010001"]);
 			p = FillNew(ruc).Set("REPFECHA_00010002", "01/05/1700").Post("EENTER.");
 			Assert.Contains("REPFECHA: Campo B-10-Fecha de comprobante fuera de rango", p.Messages);
 			Assert.Equal("INS", p.Mode);
@@ -164,18 +167,23 @@ namespace Tests
 				Db.Clean(r);
 				Header(r, 3);
 			}
-			Page p = Page.Open().Post("ELAST.");
+			Page p = Page.Open().Set("EMPRESAID", "3").Set("REPRUCEMISOR", "900000000011").Set("REPFECHARESUMEN", "01/12/26").Set("REPSECENVIO", "2").Post("EENTER.");
+			p = p.Post("ENEXT.");
 			Assert.Equal("UPD", p.Mode);
+			Assert.Equal("900000000012", p["REPRUCEMISOR"]);
+			p = p.Post("ENEXT.");
 			Assert.Equal("900000000013", p["REPRUCEMISOR"]);
 			p = p.Post("EPREVIOUS.");
 			Assert.Equal("900000000012", p["REPRUCEMISOR"]);
-			p = p.Post("ENEXT.").Post("ENEXT.");
-			Assert.Equal("900000000013", p["REPRUCEMISOR"]);
+			p = p.Post("ELAST.");
+			string last = p["EMPRESAID"] + "/" + p["REPRUCEMISOR"];
+			p = p.Post("ENEXT.");
+			Assert.Equal(last, p["EMPRESAID"] + "/" + p["REPRUCEMISOR"]);
 			Assert.Contains(": No hay registros siguientes", p.Messages);
 			p = p.Post("EFIRST.");
-			string first = p["REPRUCEMISOR"];
+			string first = p["EMPRESAID"] + "/" + p["REPRUCEMISOR"];
 			p = p.Post("EPREVIOUS.");
-			Assert.Equal(first, p["REPRUCEMISOR"]);
+			Assert.Equal(first, p["EMPRESAID"] + "/" + p["REPRUCEMISOR"]);
 			Assert.Contains(": No hay registros anteriores", p.Messages);
 			foreach ( long r in rucs )
 				Db.Clean(r);
