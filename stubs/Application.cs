@@ -52,7 +52,6 @@ namespace GeneXus.Application
 			{"GXM_sucupdated", "Los datos han sido modificados."},
 			{"GXM_sucdeleted", "Los datos han sido eliminados."},
 			{"GXM_keynfound", "No existe un registro con esa clave"},
-			{"GXM_flduplic", "La clave ya existe"},
 			{"GXM_nonext", "No hay registros siguientes"},
 			{"GXM_noprev", "No hay registros anteriores"},
 		};
@@ -373,11 +372,6 @@ namespace GeneXus.Application
 
 		public readonly List<Item> Items = new List<Item>();
 		public int DisplayMode;
-
-		public void addItem( string text )
-		{
-			addItem(text, "", 0, "");
-		}
 
 		public void addItem( string text, int type, string att )
 		{

@@ -44,7 +44,7 @@ namespace GeneXus.Data
 
 namespace GeneXus.Data.NTier
 {
-	public enum GXType { Int16, Int32, Int64, Number, Char, VarChar, Date, DateTime, Boolean, Blob }
+	public enum GXType { Int16, Int32, Int64, Number, VarChar, Date, DateTime }
 
 	public class ParDef
 	{
@@ -228,8 +228,6 @@ namespace GeneXus.Data.NTier
 				case GXType.Number: return NpgsqlDbType.Numeric;
 				case GXType.Date: return NpgsqlDbType.Date;
 				case GXType.DateTime: return NpgsqlDbType.Timestamp;
-				case GXType.Boolean: return NpgsqlDbType.Boolean;
-				case GXType.Blob: return NpgsqlDbType.Bytea;
 				default: return NpgsqlDbType.Varchar;
 			}
 		}

@@ -136,11 +136,6 @@ namespace GeneXus.WebControls
 			rows.Add(row);
 		}
 
-		public int RowCount
-		{
-			get { return rows.Count; }
-		}
-
 		public string ToJavascriptSource( )
 		{
 			StringBuilder sb = new StringBuilder("{\"Props\":").Append(Json.Object(props)).Append(",\"Columns\":[");

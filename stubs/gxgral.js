@@ -3,8 +3,10 @@
  * the page (the body starts at opacity 0), draws each grid from the hidden field
  * <Grid>ContainerData into <Grid>ContainerDiv, runs the gxoch1 of an input the user changed, lets
  * the user mark a grid row deleted and ask for a new row, sends a button's event through
- * _EventName, shows the messages at their controls, opens prompts and makes the Ajax calls the
- * page's own script asks for. Grid JSON: see stubs/WebControls.cs.
+ * _EventName, shows the messages at their controls, checks the numbers and dates typed into the
+ * edits, opens prompts and makes the Ajax calls the page's own script asks for. Grid JSON: see
+ * stubs/WebControls.cs. The message texts come from messages.spa.js; a date message names the
+ * field by its title in gx.titles, which the page's own script fills.
  */
 var gx = (function () {
 	function el(id) { return document.getElementById(id); }
@@ -127,7 +129,7 @@ var gx = (function () {
 
 	/* Each message goes beside its control (or the row control that has the focus); the rest on top. */
 	function showMessages(list) {
-		var old = document.querySelectorAll('.gxMessage'), i;
+		var old = document.querySelectorAll('.gxMessage:not(.gxCheck)'), i;
 		for (i = 0; i < old.length; i++) { old[i].parentNode.removeChild(old[i]); }
 		var top = el('gxMessages');
 		if (!top) {
@@ -152,13 +154,53 @@ var gx = (function () {
 		}
 	}
 
+	/* Marks an edit as failing its check or not; a failing one shows its message beside it. */
+	function check(e, ok, id, arg) {
+		e.gxInvalid = !ok;
+		var old = e.parentNode.querySelector('.gxCheck[data-att="' + e.id + '"]');
+		if (old) { old.parentNode.removeChild(old); }
+		if (!ok) {
+			var s = document.createElement('span');
+			s.className = 'gxMessage gxCheck ErrorMessages';
+			s.setAttribute('data-att', e.id);
+			s.textContent = api.msg.texts[id].replace('{0}', arg);
+			e.parentNode.insertBefore(s, e.nextSibling);
+		}
+		return ok;
+	}
+
+	/* A number: digits, thouSep anywhere among them, and at most dec decimals after decSep. */
+	function validNumber(e, thouSep, decSep, dec) {
+		var s = e.value.trim().split(thouSep).join('');
+		var d = dec > 0 ? '(' + decSep.replace(/[.*+?^$()|[\]\\]/g, '\\$&') + '\\d{0,' + dec + '})?' : '';
+		return check(e, s === '' || (new RegExp('^[+-]?\\d*' + d + '$').test(s) && /\d/.test(s)), 'GXM_badnum');
+	}
+
+	/* A date of len characters (8: two-digit year, 10: four) in the order given, such as 'DMY';
+	   where timeLen is not 0 a 24-hour time may follow (5: hours and minutes, 8: with seconds). */
+	function validDate(e, len, order, timeLen) {
+		var parts = order.split('').map(function (c) { return c === 'Y' ? '(\\d{' + (len - 6) + '})' : '(\\d{1,2})'; });
+		var time = timeLen > 0 ? '(?: (\\d{1,2}):(\\d{2})' + (timeLen >= 8 ? '(?::(\\d{2}))?' : '') + ')?' : '';
+		var s = e.value.trim(), m = new RegExp('^' + parts.join('[\\/-]') + time + '$').exec(s), ok = s === '';
+		if (m) {
+			var y = +m[1 + order.indexOf('Y')], mo = +m[1 + order.indexOf('M')], d = +m[1 + order.indexOf('D')];
+			if (len === 8) { y += y < 50 ? 2000 : 1900; }
+			ok = mo >= 1 && mo <= 12 && d >= 1 && d <= new Date(y, mo, 0).getDate() && !(+m[4] > 23 || +m[5] > 59 || +m[6] > 59);
+		}
+		return check(e, ok, 'GXM_faildate', api.titles[e.id.replace(/_\d+$/, '')] || e.id);
+	}
+
 	var promptOutputs = null;
 
 	var api = {
 		dom: { el: el },
 		fn: {
 			setControlValue: function (name, value) { var e = field(name); if (e) { e.value = value; } },
-			getControlValue: function (name) { var e = field(name); return e ? e.value : ''; }
+			getControlValue: function (name) { var e = field(name); return e ? e.value : ''; },
+			/* true when none of the controls failed its check */
+			valid: function (names) {
+				return names.every(function (name) { var e = field(name); return !(e && e.gxInvalid); });
+			}
 		},
 		evt: {
 			execEvt: function (evt) {
@@ -174,10 +216,13 @@ var gx = (function () {
 			onkeyup: function () { },
 			onkeypress: function () { }
 		},
-		num: { valid_integer: function () { return true; }, valid_decimal: function () { return true; } },
-		date: { valid_date: function () { return true; } },
-		csv: { validForm: function () { return true; } },
-		msg: { show: showMessages },
+		num: {
+			valid_integer: function (e, thouSep) { return validNumber(e, thouSep, '', 0); },
+			valid_decimal: function (e, thouSep, decSep, dec) { return validNumber(e, thouSep, decSep, +dec); }
+		},
+		date: { valid_date: validDate },
+		titles: {},
+		msg: { show: showMessages, texts: {} },
 		grid: { draw: drawGrid },
 		popup: {
 			/* Opens a prompt page; what it returns goes into the output controls, in order. */

@@ -12,19 +12,24 @@
 		}
 	}
 
-	/* Valid_Empresaid answers [messages]. */
+	/* The titles that the server's date messages give these fields. */
+	gx.titles = { REPFECHARESUMEN: 'Fecha Resumen', REPFECHAFIRMA: 'Fecha Firma', REPFECHA: 'B-10-Fecha de comprobante' };
+
+	/* Valid_Empresaid answers [messages]; it is not asked while the company fails its check. */
 	function validEmpresaid() {
+		if (!gx.fn.valid(['EMPRESAID'])) { return; }
 		gx.ajax.call(['gxajaxExecAct_Valid_Empresaid', v('EMPRESAID')], function (a) {
 			gx.msg.show(JSON.parse(a[a.length - 1]));
 		});
 	}
 
 	/* Valid_Repsecenvio answers [RepIdEmisor, RepFechaFirma, RepCantidadComprobantes, mode,
-	   the seven Z values, Grid1, delete enabled, confirm enabled, messages]. */
+	   the seven Z values, Grid1, delete enabled, confirm enabled, messages]; it is not asked while
+	   a key field is empty or a field that it sends fails its check. */
 	function validRepsecenvio() {
-		if (v('EMPRESAID') === '' || v('REPRUCEMISOR') === '' || v('REPFECHARESUMEN') === '' || v('REPSECENVIO') === '') { return; }
-		gx.ajax.call(['gxajaxExecAct_Valid_Repsecenvio', v('EMPRESAID'), v('REPRUCEMISOR'), v('REPFECHARESUMEN'), v('REPSECENVIO'),
-			v('REPIDEMISOR'), v('REPFECHAFIRMA'), v('REPCANTIDADCOMPROBANTES')], function (a) {
+		var sent = ['EMPRESAID', 'REPRUCEMISOR', 'REPFECHARESUMEN', 'REPSECENVIO', 'REPIDEMISOR', 'REPFECHAFIRMA', 'REPCANTIDADCOMPROBANTES'];
+		if (v('EMPRESAID') === '' || v('REPRUCEMISOR') === '' || v('REPFECHARESUMEN') === '' || v('REPSECENVIO') === '' || !gx.fn.valid(sent)) { return; }
+		gx.ajax.call(['gxajaxExecAct_Valid_Repsecenvio'].concat(sent.map(v)), function (a) {
 			set('REPIDEMISOR', a[0]);
 			set('REPFECHAFIRMA', a[1]);
 			set('REPCANTIDADCOMPROBANTES', a[2]);
