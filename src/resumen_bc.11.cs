@@ -188,6 +188,13 @@ namespace GeneXus.Programs {
 			T000218_A234RepFechaFirma = new DateTime[] {DateTime.MinValue} ;
 			T000218_A235RepCantidadComprobantes = new long[1] ;
 			T000218_A1EmpresaId = new long[1] ;
+			T000210_A111RepRUCEmisor = new long[1] ;
+			T000210_A112RepFechaResumen = new DateTime[] {DateTime.MinValue} ;
+			T000210_A113RepSecEnvio = new short[1] ;
+			T000210_A233RepIdEmisor = new long[1] ;
+			T000210_A234RepFechaFirma = new DateTime[] {DateTime.MinValue} ;
+			T000210_A235RepCantidadComprobantes = new long[1] ;
+			T000210_A1EmpresaId = new long[1] ;
 			// T000222 and T000225 add RepTpoCmp to the four shared columns, reaching the level of
 			// one document type within a report. T000223, between them, returns only the four
 			// shared columns.

@@ -38,7 +38,7 @@ namespace GeneXus.Programs
 
               protected void ScanEnd0214()
               {
-                 pr_default.close(7);
+                 pr_default.close(27);
               }
 
               protected void AfterConfirm0214( )
@@ -580,7 +580,7 @@ namespace GeneXus.Programs
 
               protected void ScanEnd0215( )
               {
-                 pr_default.close(5);
+                 pr_default.close(33);
               }
 
               protected void AfterConfirm0215( )

@@ -310,7 +310,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd0216( )
 		{
-			pr_default.close(3);
+			pr_default.close(39);
 		}
 
 		protected void AfterConfirm0216( )
@@ -711,7 +711,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd0217( )
 		{
-			pr_default.close(1);
+			pr_default.close(45);
 		}
 
 		protected void AfterConfirm0217( )
