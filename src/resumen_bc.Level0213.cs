@@ -193,21 +193,21 @@ namespace GeneXus.Programs {
 
 		protected void Insert0213( )
 		{
-			this.BeforeValidate0213( ) ;
+			BeforeValidate0213( ) ;
 			if ( AnyError == 0 )
 			{
-				this.CheckExtendedTable0213( ) ;
+				CheckExtendedTable0213( ) ;
 			}
 			if ( AnyError == 0 )
 			{
 				ZM0213( 0) ;
-				this.CheckOptimisticConcurrency0213( ) ;
+				CheckOptimisticConcurrency0213( ) ;
 				if ( AnyError == 0 )
 				{
-					this.AfterConfirm0213( ) ;
+					AfterConfirm0213( ) ;
 					if ( AnyError == 0 )
 					{
-						this.BeforeInsert0213( ) ;
+						BeforeInsert0213( ) ;
 						if ( AnyError == 0 )
 						{
 							/* Using cursor T000219 */
@@ -223,7 +223,7 @@ namespace GeneXus.Programs {
 							{
 								/* Start of After( Insert) rules */
 								/* End of After( Insert) rules */
-								this.ProcessLevel0213( ) ;
+								ProcessLevel0213( ) ;
 								if ( AnyError == 0 )
 								{
 									getByPrimaryKey( ) ;
@@ -241,29 +241,29 @@ namespace GeneXus.Programs {
 				}
 				else
 				{
-					this.Load0213( ) ;
+					Load0213( ) ;
 				}
-				this.EndLevel0213( ) ;
+				EndLevel0213( ) ;
 			}
-			this.CloseExtendedTableCursors0213( ) ;
+			CloseExtendedTableCursors0213( ) ;
 		}
 
 		protected void Update0213( )
 		{
-			this.BeforeValidate0213( ) ;
+			BeforeValidate0213( ) ;
 			if ( AnyError == 0 )
 			{
-				this.CheckExtendedTable0213( ) ;
+				CheckExtendedTable0213( ) ;
 			}
 			if ( AnyError == 0 )
 			{
-				this.CheckOptimisticConcurrency0213( ) ;
+				CheckOptimisticConcurrency0213( ) ;
 				if ( AnyError == 0 )
 				{
-					this.AfterConfirm0213( ) ;
+					AfterConfirm0213( ) ;
 					if ( AnyError == 0 )
 					{
-						this.BeforeUpdate0213( ) ;
+						BeforeUpdate0213( ) ;
 						if ( AnyError == 0 )
 						{
 							/* Using cursor20 */
@@ -293,7 +293,7 @@ namespace GeneXus.Programs {
 									// Count lines are saved only after the summary row itself was
 									// written, and inside the same transaction, so a failing line
 									// rolls back the summary update too.
-									this.ProcessLevel0213( ) ;
+									ProcessLevel0213( ) ;
 									if ( AnyError == 0 )
 									{
 										getByPrimaryKey( ) ;
@@ -312,9 +312,9 @@ namespace GeneXus.Programs {
 				}
 				// Runs even when the update failed, because it is the single place that commits or
 				// rolls back and closes the cursors.
-				this.EndLevel0213( ) ;
+				EndLevel0213( ) ;
 			}
-			this.CloseExtendedTableCursors0213( ) ;
+			CloseExtendedTableCursors0213( ) ;
 		}
 
 		protected void DeferredUpdate0213( )
@@ -326,20 +326,20 @@ namespace GeneXus.Programs {
 			// Delete mode is set first so validation and the client both act as delete.
 			Gx_mode = "DLT";
 			context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
-			this.BeforeValidate0213( ) ;
+			BeforeValidate0213( ) ;
 			if ( AnyError == 0 )
 			{
-				this.CheckOptimisticConcurrency0213( ) ;
+				CheckOptimisticConcurrency0213( ) ;
 			}
 			if ( AnyError == 0 )
 			{
 				// Reference check runs before the delete statement; it only adds an error, so the
 				// later AnyError test is what stops the delete.
-				this.OnDeleteControls0213( ) ;
-				this.AfterConfirm0213( ) ;
+				OnDeleteControls0213( ) ;
+				AfterConfirm0213( ) ;
 				if ( AnyError == 0 )
 				{
-					this.BeforeDelete0213( ) ;
+					BeforeDelete0213( ) ;
 					if ( AnyError == 0 )
 					{
 						/* Deleting */
@@ -386,7 +386,7 @@ namespace GeneXus.Programs {
 			sMode13 = Gx_mode;
 			Gx_mode = "DLT";
 			context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
-			this.EndLevel0213( ) ;
+			EndLevel0213( ) ;
 			Gx_mode = sMode13;
 			context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
 		}
@@ -534,7 +534,7 @@ namespace GeneXus.Programs {
 			}
 			if ( AnyError == 0 )
 			{
-				this.BeforeComplete0213( ) ;
+				BeforeComplete0213( ) ;
 			}
 			if ( AnyError == 0 )
 			{
@@ -823,7 +823,7 @@ namespace GeneXus.Programs {
 			// Display and delete modes show the line read-only.
 			if ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 || StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
 			{
-				this.DisableAttributes0214( ) ;
+				DisableAttributes0214( ) ;
 			}
 			pr_default.close(7);
 		}
@@ -860,22 +860,22 @@ namespace GeneXus.Programs {
 
 		protected void Insert0214( )
 		{
-			this.BeforeValidate0214( ) ;
+			BeforeValidate0214( ) ;
 			if ( AnyError == 0 )
 			{
-				this.CheckExtendedTable0214( ) ;
+				CheckExtendedTable0214( ) ;
 			}
 			if ( AnyError == 0 )
 			{
 				// Insert mode sets the baseline to the new values before the checks.
 				ZM0214( 0) ;
-				this.CheckOptimisticConcurrency0214( ) ;
+				CheckOptimisticConcurrency0214( ) ;
 				if ( AnyError == 0 )
 				{
-					this.AfterConfirm0214( ) ;
+					AfterConfirm0214( ) ;
 					if ( AnyError == 0 )
 					{
-						this.BeforeInsert0214( ) ;
+						BeforeInsert0214( ) ;
 						if ( AnyError == 0 )
 						{
 							/* Using cursor26 */
@@ -893,7 +893,7 @@ namespace GeneXus.Programs {
 							{
 								if ( AnyError == 0 )
 								{
-									this.ProcessLevel0214( ) ;
+									ProcessLevel0214( ) ;
 									if ( AnyError == 0 )
 									{
 									}
@@ -911,12 +911,12 @@ namespace GeneXus.Programs {
 				{
 					// When the check fails the stored line is reloaded so the grid shows the
 					// current values.
-					this.Load0214( ) ;
+					Load0214( ) ;
 				}
 				// Closes the line level whether or not the insert succeeded.
-				this.EndLevel0214( ) ;
+				EndLevel0214( ) ;
 			}
-			this.CloseExtendedTableCursors0214( ) ;
+			CloseExtendedTableCursors0214( ) ;
 		}
 	}
 }

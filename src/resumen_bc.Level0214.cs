@@ -13,20 +13,20 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void Update0214( )
       {
-         this.BeforeValidate0214( ) ;
+         BeforeValidate0214( ) ;
          if ( AnyError == 0 )
          {
-            this.CheckExtendedTable0214( ) ;
+            CheckExtendedTable0214( ) ;
          }
          if ( AnyError == 0 )
          {
-            this.CheckOptimisticConcurrency0214( ) ;
+            CheckOptimisticConcurrency0214( ) ;
             if ( AnyError == 0 )
             {
-               this.AfterConfirm0214( ) ;
+               AfterConfirm0214( ) ;
                if ( AnyError == 0 )
                {
-                  this.BeforeUpdate0214( ) ;
+                  BeforeUpdate0214( ) ;
                   if ( AnyError == 0 )
                   {
                      // Writes only the four document counts. Every other column of the summary
@@ -43,7 +43,7 @@ namespace GeneXus.Programs {
                         GX_msglist.addItem(context.GetMessage( "GXM_lock", new   object[]  {"ResumenTipoComp"}), "RecordIsLocked", 1, "");
                         AnyError = 1;
                      }
-                     this.DeferredUpdate0214( ) ;
+                     DeferredUpdate0214( ) ;
                      if ( AnyError == 0 )
                      {
                         if ( AnyError == 0 )
@@ -51,10 +51,10 @@ namespace GeneXus.Programs {
                            // Child grids are processed only once the parent row is saved without
                            // error, and the parent is then read back by key so the posted values
                            // match the stored row.
-                           this.ProcessLevel0214( ) ;
+                           ProcessLevel0214( ) ;
                            if ( AnyError == 0 )
                            {
-                              this.getByPrimaryKey0214( ) ;
+                              getByPrimaryKey0214( ) ;
                            }
                         }
                      }
@@ -68,9 +68,9 @@ namespace GeneXus.Programs {
             }
             // EndLevel0214 runs only when validation passed. CloseExtendedTableCursors0214 below
             // runs on every path.
-            this.EndLevel0214( ) ;
+            EndLevel0214( ) ;
          }
-         this.CloseExtendedTableCursors0214( ) ;
+         CloseExtendedTableCursors0214( ) ;
       }
 
       protected void DeferredUpdate0214( )
@@ -85,48 +85,48 @@ namespace GeneXus.Programs {
       {
          Gx_mode = "DLT";
          context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
-         this.BeforeValidate0214( ) ;
+         BeforeValidate0214( ) ;
          if ( AnyError == 0 )
          {
-            this.CheckOptimisticConcurrency0214( ) ;
+            CheckOptimisticConcurrency0214( ) ;
          }
          if ( AnyError == 0 )
          {
-            this.OnDeleteControls0214( ) ;
-            this.AfterConfirm0214( ) ;
+            OnDeleteControls0214( ) ;
+            AfterConfirm0214( ) ;
             if ( AnyError == 0 )
             {
-               this.BeforeDelete0214( ) ;
+               BeforeDelete0214( ) ;
                if ( AnyError == 0 )
                {
                   // Children go in reverse of the order ProcessLevel0214 saves them: voided
                   // ranges, then used ranges, then amounts.
-                  this.ScanStart0217( ) ;
+                  ScanStart0217( ) ;
                   while ( RcdFound17 != 0 )
                   {
-                     this.getByPrimaryKey0217( ) ;
-                     this.Delete0217( ) ;
-                     this.ScanNext0217( ) ;
+                     getByPrimaryKey0217( ) ;
+                     Delete0217( ) ;
+                     ScanNext0217( ) ;
                   }
-                  this.ScanEnd0217( ) ;
-                  this.ScanStart0216( ) ;
+                  ScanEnd0217( ) ;
+                  ScanStart0216( ) ;
                   while ( RcdFound16 != 0 )
                   {
-                     this.getByPrimaryKey0216( ) ;
-                     this.Delete0216( ) ;
-                     this.ScanNext0216( ) ;
+                     getByPrimaryKey0216( ) ;
+                     Delete0216( ) ;
+                     ScanNext0216( ) ;
                   }
-                  this.ScanEnd0216( ) ;
-                  this.ScanStart0215( ) ;
+                  ScanEnd0216( ) ;
+                  ScanStart0215( ) ;
                   while ( RcdFound15 != 0 )
                   {
-                     this.getByPrimaryKey0215( ) ;
+                     getByPrimaryKey0215( ) ;
                      // Each child grid is deleted in full before the summary row itself, so no
                      // amount or range row is left pointing at a deleted summary.
-                     this.Delete0215( ) ;
-                     this.ScanNext0215( ) ;
+                     Delete0215( ) ;
+                     ScanNext0215( ) ;
                   }
-                  this.ScanEnd0215( ) ;
+                  ScanEnd0215( ) ;
                   if ( AnyError == 0 )
                   {
                      pr_default.execute(26, new Object[] {A1EmpresaId, A111RepRUCEmisor, A112RepFechaResumen, A113RepSecEnvio, A114RepTpoCmp});
@@ -150,14 +150,14 @@ namespace GeneXus.Programs {
          sMode14 = Gx_mode;
          Gx_mode = "DLT";
          context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
-         this.EndLevel0214( ) ;
+         EndLevel0214( ) ;
          Gx_mode = sMode14;
          context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
       }
 
       protected void OnDeleteControls0214( )
       {
-         this.standaloneModal0214( ) ;
+         standaloneModal0214( ) ;
       }
 
       /// <summary>
@@ -171,11 +171,11 @@ namespace GeneXus.Programs {
          nGXsfl_91_idx = 0;
          while ( nGXsfl_91_idx < nRC_Gridresumen_bc_tipocomp_montos )
          {
-            this.ReadRow0215( ) ;
+            ReadRow0215( ) ;
             if ( ( nRcdExists_15 != 0 ) || ( nIsMod_15 != 0 ) )
             {
-               this.standaloneNotModal0215( ) ;
-               this.GetKey0215( ) ;
+               standaloneNotModal0215( ) ;
+               GetKey0215( ) ;
                // A row that is new and not marked deleted is inserted. A new row that was added
                // and then deleted on the client falls through and is neither inserted nor
                // reported.
@@ -183,7 +183,7 @@ namespace GeneXus.Programs {
                {
                   Gx_mode = "INS";
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
-                  this.Insert0215( ) ;
+                  Insert0215( ) ;
                }
                else
                {
@@ -195,7 +195,7 @@ namespace GeneXus.Programs {
                      {
                         Gx_mode = "DLT";
                         context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
-                        this.Delete0215( ) ;
+                        Delete0215( ) ;
                      }
                      else
                      {
@@ -203,7 +203,7 @@ namespace GeneXus.Programs {
                         {
                            Gx_mode = "UPD";
                            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
-                           this.Update0215( ) ;
+                           Update0215( ) ;
                         }
                      }
                   }
@@ -304,16 +304,16 @@ namespace GeneXus.Programs {
          nGXsfl_135_idx = 0;
          while ( nGXsfl_135_idx < nRC_Gridresumen_bc_tipocomp_rangoutil )
          {
-            this.ReadRow0216( ) ;
+            ReadRow0216( ) ;
             if ( ( nRcdExists_16 != 0 ) || ( nIsMod_16 != 0 ) )
             {
-               this.standaloneNotModal0216( ) ;
-               this.GetKey0216( ) ;
+               standaloneNotModal0216( ) ;
+               GetKey0216( ) ;
                if ( ( nRcdExists_16 == 0 ) && ( nRcdDeleted_16 == 0 ) )
                {
                   Gx_mode = "INS";
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
-                  this.Insert0216( ) ;
+                  Insert0216( ) ;
                }
                else
                {
@@ -323,7 +323,7 @@ namespace GeneXus.Programs {
                      {
                         Gx_mode = "DLT";
                         context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
-                        this.Delete0216( ) ;
+                        Delete0216( ) ;
                      }
                      else
                      {
@@ -331,7 +331,7 @@ namespace GeneXus.Programs {
                         {
                            Gx_mode = "UPD";
                            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
-                           this.Update0216( ) ;
+                           Update0216( ) ;
                         }
                      }
                   }
@@ -379,16 +379,16 @@ namespace GeneXus.Programs {
          nGXsfl_145_idx = 0;
          while ( nGXsfl_145_idx < nRC_Gridresumen_bc_tipocomp_rangoanul )
          {
-            this.ReadRow0217( ) ;
+            ReadRow0217( ) ;
             if ( ( nRcdExists_17 != 0 ) || ( nIsMod_17 != 0 ) )
             {
-               this.standaloneNotModal0217( ) ;
-               this.GetKey0217( ) ;
+               standaloneNotModal0217( ) ;
+               GetKey0217( ) ;
                if ( ( nRcdExists_17 == 0 ) && ( nRcdDeleted_17 == 0 ) )
                {
                   Gx_mode = "INS";
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
-                  this.Insert0217( ) ;
+                  Insert0217( ) ;
                }
                else
                {
@@ -398,7 +398,7 @@ namespace GeneXus.Programs {
                      {
                         Gx_mode = "DLT";
                         context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
-                        this.Delete0217( ) ;
+                        Delete0217( ) ;
                      }
                      else
                      {
@@ -406,7 +406,7 @@ namespace GeneXus.Programs {
                         {
                            Gx_mode = "UPD";
                            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
-                           this.Update0217( ) ;
+                           Update0217( ) ;
                         }
                      }
                   }
@@ -452,9 +452,9 @@ namespace GeneXus.Programs {
       {
          /* Save parent mode. */
          sMode14 = Gx_mode;
-         this.ProcessNestedLevel0215( ) ;
-         this.ProcessNestedLevel0216( ) ;
-         this.ProcessNestedLevel0217( ) ;
+         ProcessNestedLevel0215( ) ;
+         ProcessNestedLevel0216( ) ;
+         ProcessNestedLevel0217( ) ;
          /* Restore parent mode. */
          Gx_mode = sMode14;
          context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);

@@ -271,7 +271,7 @@ namespace GeneXus.Programs
 			if ( AnyError != 0 )
 			{
 				context.wjLoc = "";
-				context.nUserReturn = (short)(0);
+				context.nUserReturn = 0;
 			}
 		}
 
@@ -677,7 +677,7 @@ namespace GeneXus.Programs
 			if ( AnyError != 0 )
 			{
 				context.wjLoc = "";
-				context.nUserReturn = (short)(0);
+				context.nUserReturn = 0;
 			}
 		}
 
