@@ -253,8 +253,7 @@ namespace GeneXus.Programs
 			pr_default.execute(27, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId});
 			// Status 101 from the cursor means no row matched the key, so any other status is
 			// treated as a found record.
-			bool hasRecord = (pr_default.getStatus(27) != 101);
-			if ( hasRecord )
+			if ( (pr_default.getStatus(27) != 101) )
 			{
 				ZM0173( 14) ;
 				RcdFound73 = 1 ;

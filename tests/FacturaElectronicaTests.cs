@@ -17,18 +17,18 @@ namespace Tests
 
 		public FacturaElectronicaTests( )
 		{
-			Db.Scalar("DELETE FROM FacturaElectronica WHERE FECabId IN (900001, 900002)");
+			Db.Scalar("DELETE FROM FacturaElectronica WHERE FECabId IN (@p0, @p1)", CabId, CabIdNotStored);
 			Db.Scalar("INSERT INTO FacturaElectronica (EmpresaId, FEFechaAlta, FECabId, FEIDDocTipoCFE, FEIDDocSerie, FEIDDocNro,"
 				+ " FERECRznSocRecep, FETOTMntTotal, FECabTmstFirma, FECabAptaResumen, FEQRImage, FEQRImageName, FEQRImageType)"
-				+ " VALUES (2, '2026-12-01', 900001, 111, 'B', 4321, 'Cliente SA', 1234.56, '2026-12-01 10:30:00', true,"
-				+ " '\\x010203'::bytea, 'qr.png', 'image/png')");
+				+ " VALUES (@p0, @p1, @p2, 111, 'B', 4321, 'Cliente SA', 1234.56, '2026-12-01 10:30:00', true,"
+				+ " '\\x010203'::bytea, 'qr.png', 'image/png')", Empresa, Fecha, CabId);
 			bc = new facturaelectronica_bc(context);
 		}
 
 		public void Dispose( )
 		{
 			context.CloseConnections();
-			Db.Scalar("DELETE FROM FacturaElectronica WHERE FECabId IN (900001, 900002)");
+			Db.Scalar("DELETE FROM FacturaElectronica WHERE FECabId IN (@p0, @p1)", CabId, CabIdNotStored);
 		}
 
 		[Fact]

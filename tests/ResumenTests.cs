@@ -1,5 +1,5 @@
 // Tests of the Resumen_BC form over HTTP against the site that ./test.sh starts, with the
-// database checked after each job.
+// database checked after each post.
 using System.Linq;
 using Newtonsoft.Json.Linq;
 using Xunit;
