@@ -108,7 +108,7 @@ namespace GeneXus.Programs
 			}
 			if ( AnyError == 0 )
 			{
-				// Snapshot with job id 0 so that, in insert mode, the Z value of the range end is
+				// Snapshot with JID 0 so that, in insert mode, the Z value of the range end is
 				// the value being inserted.
 				ZM0216( 0) ;
 				CheckOptimisticConcurrency0216( ) ;
@@ -345,8 +345,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Keeps the Z snapshot of a voided-range line. Job 9 or 0 takes the range end from the row
-		/// read in edit modes, or from the current value in insert mode. Job -9 copies the whole
+		/// Keeps the Z snapshot of a voided-range line. JID 9 or 0 takes the range end from the row
+		/// read in edit modes, or from the current value in insert mode. JID -9 copies the whole
 		/// row after a load.
 		/// </summary>
 		protected void ZM0217( short GX_JID )
